@@ -1,0 +1,42 @@
+namespace Com.HP.HPXML.DD.LEDMObjects.PrintConfig {
+    using System.Xml.Serialization;
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlType(Namespace="http://www.hp.com/schemas/imaging/con/ledm/printconfigcap/2007/11/2")]
+    [System.CodeDom.Compiler.GeneratedCode("xsd", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Xml.Serialization.XmlRoot(Namespace="http://www.hp.com/schemas/imaging/con/ledm/printconfigcap/2007/11/2", IsNullable=false)]
+    public class DefaultCourierSupport {
+        private DefaultCourier[] defaultCourierField;
+        private access accessField;
+        private bool accessFieldSpecified;
+        [System.Xml.Serialization.XmlElement("DefaultCourier", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public DefaultCourier[] DefaultCourier {
+            get {
+                return this.defaultCourierField;
+            }
+            set {
+                this.defaultCourierField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlAttribute()]
+        public access access {
+            get {
+                return this.accessField;
+            }
+            set {
+                this.accessField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool accessSpecified {
+            get {
+                return this.accessFieldSpecified;
+            }
+            set {
+                this.accessFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Com.HP.HPXML.DD.LEDMObjects.Manufacturing
+{
+    [XmlType(Namespace = "http://www.hp.com/schemas/imaging/con/ledm/manufacturingconfigcap/2009/08/12")]
+    [XmlRoot(Namespace = "http://www.hp.com/schemas/imaging/con/ledm/manufacturingconfigcap/2009/08/12", IsNullable = false)]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [GeneratedCode("xsd", "2.0.50727.1432")]
+    [Serializable]
+    public class LanguageAndCountrySupport
+    {
+        private ColdResetLanguageNoRebootSupport coldResetLanguageNoRebootSupportField;
+        
+        private CountryAndRegionNameNoRebootSupport countryAndRegionNameNoRebootSupportField;
+        
+        private GenericPromptSupport genericPromptSupportField;
+
+        public ColdResetLanguageNoRebootSupport ColdResetLanguageNoRebootSupport
+        {
+            get
+            {
+                return this.coldResetLanguageNoRebootSupportField;
+            }
+            set
+            {
+                this.coldResetLanguageNoRebootSupportField = value;
+            }
+        }
+        
+        public CountryAndRegionNameNoRebootSupport CountryAndRegionNameNoRebootSupport
+        {
+            get
+            {
+                return this.countryAndRegionNameNoRebootSupportField;
+            }
+            set
+            {
+                this.countryAndRegionNameNoRebootSupportField = value;
+            }
+        }
+        
+        public GenericPromptSupport GenericPromptSupport
+        {
+            get
+            {
+                return this.genericPromptSupportField;
+            }
+            set
+            {
+                this.genericPromptSupportField = value;
+            }
+        }
+    }
+}
