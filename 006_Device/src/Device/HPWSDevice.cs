@@ -319,9 +319,9 @@ namespace Com.HP.App.Device
         {
             get
             {
-                DeviceState deviceState = DeviceState.Normal;
+                DeviceState deviceState = DeviceState.Ready;
 
-                deviceState = DeviceState.Unknown;
+                deviceState = DeviceState.Ready;
 
                 return deviceState;
             }
@@ -743,6 +743,24 @@ namespace Com.HP.App.Device
         }
 
         #endregion IHPDevice Methods
+
+        #region Features this device lacks
+
+        public DeviceDataModelType DataModelType { get { return DeviceDataModelType.WSSTAR; } }
+
+        public void EnableWSOptIn() { }
+
+        public bool IsDirectPrintSupported { get { return false; } }
+
+        public bool IsDirectPrintEnabled { get { return false; } set { } }
+
+        public T GetDeviceData<T>() where T : DeviceSettings.IDeviceSettings { return default(T); }
+
+        public void SetDeviceData(DeviceSettings.IDeviceSettings settings) { throw new NotSupportedException(); }
+
+        public void ApplySettings() { }
+
+        #endregion Features this device lacks
 
 
         #region Private Methods

@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Serialization;
 
+using Com.HP.App.Device.Common;
 using Com.HP.App.Device.Communication;
 using Com.HP.App.Device.DeviceSearch;
 using Com.HP.App.Device.Discovery;
