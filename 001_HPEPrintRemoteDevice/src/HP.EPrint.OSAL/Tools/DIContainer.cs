@@ -1,12 +1,14 @@
 namespace HP.EPrint.Tools
 {
-    using Microsoft.Practices.Unity;
+    using Unity;
+    using Unity.Injection;
+    using Unity.Lifetime;
     using System;
     using System.Runtime.CompilerServices;
 
     public class DIContainer
     {
-        private readonly UnityContainer m_container = new UnityContainer();
+        private readonly IUnityContainer m_container = new UnityContainer();
 
         public void RegisterInstance(Type t, object instance)
         {
