@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using HP.EPrint.GUI.Localization;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Caliburn.Core.Metadata;
 using Caliburn.PresentationFramework.Actions;
 using Caliburn.PresentationFramework.Filters;
