@@ -1,5 +1,6 @@
 // Stand-in for the outside machines the HP ePrint Setup Utility talks to, on 127.0.0.1:
 // an LEDM printer (HTTP 8080 and raw 9100). Started by the tests, or by hand beside the utility.
+// --ws: a WS* printer (HTTPS 443).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,7 +11,8 @@ namespace StandInPrinter
     public class Program
     {
         public const string Usage =
-            "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]";
+            "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]" +
+            " [--ws DIR]";
 
         public static int Main(string[] args)
         {
@@ -56,6 +58,11 @@ namespace StandInPrinter
                     options.TryGetValue("reboot-seconds", out reboot) ? int.Parse(reboot) : 10);
                 standIns.Printer.Start();
             }
+            if (options.TryGetValue("ws", out value))
+            {
+                standIns.WsPrinter = new WsPrinter(Path.GetFullPath(value));
+                standIns.WsPrinter.Start();
+            }
             return standIns;
         }
     }
@@ -65,9 +72,12 @@ namespace StandInPrinter
     {
         public LedmPrinter Printer { get; set; }
 
+        public WsPrinter WsPrinter { get; set; }
+
         public void Dispose()
         {
             Printer?.Dispose();
+            WsPrinter?.Dispose();
         }
     }
 }
