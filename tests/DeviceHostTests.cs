@@ -74,6 +74,7 @@ namespace EPrintSetup.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("HPZJCD01_NEIGHBOUR_TABLE", null);
+                File.Delete(table);
             }
         }
 
