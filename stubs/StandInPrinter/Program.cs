@@ -1,5 +1,5 @@
 // Stand-in for the outside machines the HP ePrint Setup Utility talks to, on 127.0.0.1:
-// an LEDM printer (HTTP 8080 and raw 9100). Started by the tests, or by hand beside the utility.
+// an LEDM printer (HTTP 8080 and raw 9100) and HP's firmware server. Started by the tests, or by hand beside the utility.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,7 +10,8 @@ namespace StandInPrinter
     public class Program
     {
         public const string Usage =
-            "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]";
+            "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]" +
+            " [--firmware DIR [--firmware-port N]]";
 
         public static int Main(string[] args)
         {
@@ -56,6 +57,13 @@ namespace StandInPrinter
                     options.TryGetValue("reboot-seconds", out reboot) ? int.Parse(reboot) : 10);
                 standIns.Printer.Start();
             }
+            if (options.TryGetValue("firmware", out value))
+            {
+                string port;
+                standIns.Firmware = new FirmwareServer(Path.GetFullPath(value),
+                    options.TryGetValue("firmware-port", out port) ? int.Parse(port) : FirmwareServer.DefaultPort);
+                standIns.Firmware.Start();
+            }
             return standIns;
         }
     }
@@ -65,9 +73,12 @@ namespace StandInPrinter
     {
         public LedmPrinter Printer { get; set; }
 
+        public FirmwareServer Firmware { get; set; }
+
         public void Dispose()
         {
             Printer?.Dispose();
+            Firmware?.Dispose();
         }
     }
 }
