@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 
 using Com.HP.HPXML.DD.DiscoveryTree.XMLObject;
-using Com.HP.HPXML.DD.Object.Auth;
 using Com.HP.App.HPTools.LogTools;
 
 namespace Com.HP.HPXML.DD.LEDMObjects
@@ -13,7 +12,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
     /// </summary>
     public class hpLedmDiscoveryTree : LowEndDataModel
     {
-        private DiscoveryTree _discoveryTree = null; //holds the data of the discovery tree
+        private Com.HP.HPXML.DD.DiscoveryTree.XMLObject.DiscoveryTree _discoveryTree = null; //holds the data of the discovery tree
         
         /// <summary>
         /// Constructor.  Builds the discovery tree from the data read from the printer.
@@ -456,7 +455,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// <param name="type">The type of interface tree to search for.</param>
         /// <param name="log">The logger to write progress to.</param>
         /// <returns>The uri for the supported interface, null if the interface type is not supported.</returns>
-        public string GetInterfaceManifestUri(string type, HPLogger log)
+        public string GetInterfaceManifestUri(string type, ILogger log)
         {
             log.LogInfo("**** Entering GetInterfaceManifestUri ****", LogMessageType.Unknown);
             log.LogInfo("Type: " + type, LogMessageType.Informational);

@@ -1,0 +1,188 @@
+namespace Com.HP.HPXML.DD
+{
+    using System.Xml.Serialization;
+
+    // Types of the LEDM dictionary (dd, http://www.hp.com/schemas/imaging/con/dictionaries/1.0/) shared by the trees.
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum ProductFeatures
+    {
+        /// <remarks/>
+        MPACCO,
+        /// <remarks/>
+        colorPrintingSupported,
+        /// <remarks/>
+        consumableOutOverride,
+        /// <remarks/>
+        duplex,
+        /// <remarks/>
+        fax,
+        /// <remarks/>
+        manualFeed,
+        /// <remarks/>
+        passwordSetMode,
+        /// <remarks/>
+        restrictColor,
+        /// <remarks/>
+        showIPOnCP,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum ApplicationSupport
+    {
+        /// <remarks/>
+        AutoIP,
+        /// <remarks/>
+        BOOTP,
+        /// <remarks/>
+        Bonjour,
+        /// <remarks/>
+        DHCPv4,
+        /// <remarks/>
+        DHCPv6,
+        /// <remarks/>
+        LLMNR,
+        /// <remarks/>
+        LPD,
+        /// <remarks/>
+        MDNS,
+        /// <remarks/>
+        SLP,
+        /// <remarks/>
+        SNMP,
+        /// <remarks/>
+        wsDiscovery,
+        /// <remarks/>
+        wsPrint,
+        /// <remarks/>
+        wsScan,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum IPVersionSupport
+    {
+        /// <remarks/>
+        ipv4,
+        /// <remarks/>
+        ipv6,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum access
+    {
+        /// <remarks/>
+        readOnly,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum EnableDisable
+    {
+        /// <remarks/>
+        enabled,
+        /// <remarks/>
+        disabled,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public class UIAttributeRange
+    {
+        private string typeofField;
+
+        private string minField;
+
+        private string maxField;
+
+        private string stepField;
+
+        private access accessField;
+
+        private bool accessFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string @typeof {
+            get { return this.typeofField; }
+            set { this.typeofField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string min {
+            get { return this.minField; }
+            set { this.minField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string max {
+            get { return this.maxField; }
+            set { this.maxField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string step {
+            get { return this.stepField; }
+            set { this.stepField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public access access {
+            get { return this.accessField; }
+            set { this.accessField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool accessSpecified {
+            get { return this.accessFieldSpecified; }
+            set { this.accessFieldSpecified = value; }
+        }
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public class UIAttributeString
+    {
+        private int lengthField;
+
+        private access accessField;
+
+        private bool accessFieldSpecified;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int length {
+            get { return this.lengthField; }
+            set { this.lengthField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public access access {
+            get { return this.accessField; }
+            set { this.accessField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool accessSpecified {
+            get { return this.accessFieldSpecified; }
+            set { this.accessFieldSpecified = value; }
+        }
+    }
+}
