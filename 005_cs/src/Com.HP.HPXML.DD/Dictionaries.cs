@@ -2,7 +2,7 @@ namespace Com.HP.HPXML.DD
 {
     using System.Xml.Serialization;
 
-    // Types of the LEDM dictionary (dd, http://www.hp.com/schemas/imaging/con/dictionaries/1.0/) shared by the trees.
+    // Types of the LEDM dictionary (dd) shared by the trees.
 
     /// <remarks/>
     [System.SerializableAttribute()]
@@ -96,6 +96,66 @@ namespace Com.HP.HPXML.DD
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum OnOff
+    {
+        /// <remarks/>
+        on,
+        /// <remarks/>
+        off,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum PowerOnCalibration
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum EngineCalibrationTimer
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum AutoOffTime
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum ImageEdgeBinding
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum AudioVolume
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum BoardTypeEnums
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum DigitalStorageTypeEnum
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public class UIAttributeRange
     {
         private string typeofField;
@@ -111,7 +171,7 @@ namespace Com.HP.HPXML.DD
         private bool accessFieldSpecified;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlAttributeAttribute("typeof")]
         public string @typeof {
             get { return this.typeofField; }
             set { this.typeofField = value; }
@@ -184,5 +244,84 @@ namespace Com.HP.HPXML.DD
             get { return this.accessFieldSpecified; }
             set { this.accessFieldSpecified = value; }
         }
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public class Version
+    {
+        private string revisionField;
+
+        private System.DateTime dateField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public string Revision {
+            get { return this.revisionField; }
+            set { this.revisionField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public System.DateTime Date {
+            get { return this.dateField; }
+            set { this.dateField = value; }
+        }
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public class Interpreter
+    {
+        private string documentFormatField;
+
+        private string versionField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public string DocumentFormat {
+            get { return this.documentFormatField; }
+            set { this.documentFormatField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public string Version {
+            get { return this.versionField; }
+            set { this.versionField = value; }
+        }
+    }
+
+    /// <remarks>A setting the device supports; only its presence is read.</remarks>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public class EnableDisableSupport
+    {
+
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum ConfigMethod
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public class ConfigMethodSupport
+    {
+
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public class DomainNameConfigSupport
+    {
+
     }
 }

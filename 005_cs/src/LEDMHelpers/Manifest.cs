@@ -243,7 +243,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         public void LedmManifestPutRequest<T>(string uri, T treeObj, string password, int timeOut)
         {
             string xmlData = SerializeObjectIntoXml<T>(treeObj);
-            HttpRequest req = new HttpRequest(uri, xmlData, HttpRequest.MethodFilter.PUT);
+            HttpRequest req = new HttpRequest(uri, xmlData, HttpRequest.MethodFilter.Put);
             req.Password = password;
             req.ConnectionTimeout = timeOut;
             HttpResponse resp = m_hpDevice.HttpPutRequest(req);
@@ -263,7 +263,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         public void LedmManifestPostRequest<T>(string uri, T treeObj, int timeOut)
         {
             string xmlData = SerializeObjectIntoXml<T>(treeObj);
-            HttpRequest req = new HttpRequest(uri, xmlData, HttpRequest.MethodFilter.POST);
+            HttpRequest req = new HttpRequest(uri, xmlData, HttpRequest.MethodFilter.Post);
             req.ConnectionTimeout = timeOut;
 
             HttpResponse resp = m_hpDevice.HttpPostRequest(req);
@@ -283,7 +283,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         public void LedmManifestDeleteRequest<T>(string uri, T treeObj, int timeOut)
         {
             string xmlData = SerializeObjectIntoXml<T>(treeObj);
-            HttpRequest req = new HttpRequest(uri, xmlData, HttpRequest.MethodFilter.DELETE);
+            HttpRequest req = new HttpRequest(uri, xmlData, HttpRequest.MethodFilter.Delete);
             req.ConnectionTimeout = timeOut;
             HttpResponse resp = m_hpDevice.HttpDeleteRequest(req);
             if (!(resp.ResponseCode.Equals("200")))

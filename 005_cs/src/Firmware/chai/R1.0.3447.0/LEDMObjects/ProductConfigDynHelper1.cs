@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using Com.HP.Edt.Interface;
 using Com.HP.HPXML.DD.LEDMObjects;
 using Com.HP.HPXML.DD.LEDMObjects.ProductConfig;
 

@@ -75,7 +75,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             if (m_ePrintConfigDyn != null)
             {
-                hpePrintManifest.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
+                LedmManifestHelper.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
                 _manifestHelper.LedmManifestPutRequest<ePrintConfigDyn>(ePrintConfigDynLedmManifestDetails.Uri, m_ePrintConfigDyn, password, 120000);
             }
 
@@ -337,7 +337,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             else
             {
-                hpePrintManifest.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
+                LedmManifestHelper.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
 
                 //Write URI used to target device - debug/diagnostic purposes
                 _logger.LogInfo(
@@ -361,7 +361,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 ePrintConfigDyn = configDyn;
             }
 
-            hpePrintManifest.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
+            LedmManifestHelper.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
 
             //Write URI used to target device - debug/diagnostic purposes
             _logger.LogInfo(
@@ -376,7 +376,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             {
                 if (m_ePrintConfigDyn == null)
                 {
-                    hpePrintManifest.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
+                    LedmManifestHelper.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
 
                     //Write URI used to target device - debug/diagnostic purposes
                     _logger.LogInfo(
@@ -391,7 +391,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             set
             {
-                hpePrintManifest.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
+                LedmManifestHelper.ManifestDetails ePrintConfigDynLedmManifestDetails = _ePrintManifest.GetePrintConfigDynManifestDetails();
 
                 //Write URI used to target device - debug/diagnostic purposes
                 _logger.LogInfo(

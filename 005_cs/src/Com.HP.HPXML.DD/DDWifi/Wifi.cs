@@ -1,0 +1,42 @@
+namespace Com.HP.HPXML.DD.DDWifi
+{
+    using System.Xml.Serialization;
+
+    // Types of the wifi dictionary that the IoMgmt capabilities name.
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
+    public enum IEEE80211Variants
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
+    public enum WEPBitDepth
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
+    public enum WEPKeyIndex
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
+    public enum RsnEncryption
+    {
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
+    public class RsnAuthorizationSupport
+    {
+
+    }
+}
