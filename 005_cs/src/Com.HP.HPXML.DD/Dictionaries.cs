@@ -7,70 +7,8 @@ namespace Com.HP.HPXML.DD
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
-    public enum ProductFeatures
-    {
-        /// <remarks/>
-        MPACCO,
-        /// <remarks/>
-        colorPrintingSupported,
-        /// <remarks/>
-        consumableOutOverride,
-        /// <remarks/>
-        duplex,
-        /// <remarks/>
-        fax,
-        /// <remarks/>
-        manualFeed,
-        /// <remarks/>
-        passwordSetMode,
-        /// <remarks/>
-        restrictColor,
-        /// <remarks/>
-        showIPOnCP,
-    }
-
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
-    public enum ApplicationSupport
-    {
-        /// <remarks/>
-        AutoIP,
-        /// <remarks/>
-        BOOTP,
-        /// <remarks/>
-        Bonjour,
-        /// <remarks/>
-        DHCPv4,
-        /// <remarks/>
-        DHCPv6,
-        /// <remarks/>
-        LLMNR,
-        /// <remarks/>
-        LPD,
-        /// <remarks/>
-        MDNS,
-        /// <remarks/>
-        SLP,
-        /// <remarks/>
-        SNMP,
-        /// <remarks/>
-        wsDiscovery,
-        /// <remarks/>
-        wsPrint,
-        /// <remarks/>
-        wsScan,
-    }
-
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum IPVersionSupport
     {
-        /// <remarks/>
-        ipv4,
-        /// <remarks/>
-        ipv6,
     }
 
     /// <remarks/>
@@ -80,17 +18,6 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         readOnly,
-    }
-
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
-    public enum EnableDisable
-    {
-        /// <remarks/>
-        enabled,
-        /// <remarks/>
-        disabled,
     }
 
     /// <remarks/>
@@ -314,7 +241,14 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public class ConfigMethodSupport
     {
+        private ConfigMethod[] configMethodField;
 
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConfigMethod", Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+        public ConfigMethod[] ConfigMethod {
+            get { return this.configMethodField; }
+            set { this.configMethodField = value; }
+        }
     }
 
     /// <remarks/>
@@ -322,6 +256,12 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public class DomainNameConfigSupport
     {
+        private ConfigMethodSupport configMethodSupportField;
 
+        /// <remarks/>
+        public ConfigMethodSupport ConfigMethodSupport {
+            get { return this.configMethodSupportField; }
+            set { this.configMethodSupportField = value; }
+        }
     }
 }

@@ -12,6 +12,8 @@ using Com.HP.App.Device.HPHTTPProxy;
 using Com.HP.App.Device.HPHTTPProxy.HPStreams;
 using Com.HP.App.HPTools.LogTools;
 using Com.HP.HPXML.DD.LEDMObjects;
+using ePrint = Com.HP.HPXML.DD.LEDMObjects.ePrint;
+using ProductStatus = Com.HP.HPXML.DD.LEDMObjects.ProductStatus;
 
 namespace Com.HP.App.Device
 {
@@ -97,7 +99,7 @@ namespace Com.HP.App.Device
             {
                 bool isNetworkConnected = true;
 
-                if (HttpCommunication.ConnectionType == DeviceConnectionType.Usb)
+                if (HttpCommunication.ConnectionType == DeviceConnectionType.USB)
                     isNetworkConnected = false;
 
                 return isNetworkConnected;
@@ -287,7 +289,7 @@ namespace Com.HP.App.Device
         {
             get
             {
-                DeviceState deviceState = DeviceState.Other;
+                DeviceState deviceState = DeviceState.NotReady;
                 hpLedmProductStatusDyn tempProductStatus = null;
 
                 tempProductStatus = this.GetLedmTreeObject<hpLedmProductStatusDyn>();
@@ -859,21 +861,21 @@ namespace Com.HP.App.Device
                     {
                         case SetType.Change:
                             {
-                                request.Method = HttpRequest.MethodFilter.put;
+                                request.Method = HttpRequest.MethodFilter.Put;
                                 httpResponse = HttpPutRequest(request);
                                 break;
                             }
 
                         case SetType.New:
                             {
-                                request.Method = HttpRequest.MethodFilter.post;
+                                request.Method = HttpRequest.MethodFilter.Post;
                                 httpResponse = HttpPostRequest(request);
                                 break;
                             }
 
                         case SetType.Remove:
                             {
-                                request.Method = HttpRequest.MethodFilter.delete;
+                                request.Method = HttpRequest.MethodFilter.Delete;
                                 httpResponse = HttpDeleteRequest(request);
                                 break;
                             }

@@ -104,4 +104,15 @@ namespace Com.HP.HPXML.DD.LEDMObjects.NetApps
     {
 
     }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    public enum EnableDisable
+    {
+        /// <remarks/>
+        enabled,
+        /// <remarks/>
+        disabled,
+    }
 }
