@@ -37,7 +37,7 @@ namespace EPrintSetup.Tests
             {
                 HttpResponse tree = communication.HttpGetRequest(new HttpRequest(ProductConfigTree));
                 Assert.Equal("200", tree.ResponseCode);
-                Assert.Contains("<dd:ContactPerson>Front desk</dd:ContactPerson>", tree.ResponseStringData);
+                Assert.Contains("<dd:CompanyContact>Front desk</dd:CompanyContact>", tree.ResponseStringData);
 
                 string change = tree.ResponseStringData.Replace("Front desk", "Print room");
                 HttpRequest put = new HttpRequest(ProductConfigTree, change, HttpRequest.MethodFilter.Put) { Password = "wrong" };
@@ -45,7 +45,7 @@ namespace EPrintSetup.Tests
 
                 put.Password = "s3cret";
                 Assert.Equal("200", communication.HttpPutRequest(put).ResponseCode);
-                Assert.Contains("<dd:ContactPerson>Print room</dd:ContactPerson>",
+                Assert.Contains("<dd:CompanyContact>Print room</dd:CompanyContact>",
                     communication.HttpGetRequest(new HttpRequest(ProductConfigTree)).ResponseStringData);
                 Assert.Equal("404", communication.HttpGetRequest(new HttpRequest("/DevMgmt/NoSuchTree.xml")).ResponseCode);
             }

@@ -9,6 +9,10 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum IPVersionSupport
     {
+        /// <remarks/>
+        ipv4,
+        /// <remarks/>
+        ipv6,
     }
 
     /// <remarks/>
@@ -36,6 +40,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum PowerOnCalibration
     {
+        /// <remarks/>
+        off,
     }
 
     /// <remarks/>
@@ -43,6 +49,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum EngineCalibrationTimer
     {
+        /// <remarks/>
+        off,
     }
 
     /// <remarks/>
@@ -50,6 +58,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum AutoOffTime
     {
+        /// <remarks/>
+        never,
     }
 
     /// <remarks/>
@@ -57,6 +67,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum ImageEdgeBinding
     {
+        /// <remarks/>
+        longEdge,
     }
 
     /// <remarks/>
@@ -64,6 +76,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum AudioVolume
     {
+        /// <remarks/>
+        Unknown,
     }
 
     /// <remarks/>
@@ -71,6 +85,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum BoardTypeEnums
     {
+        /// <remarks/>
+        formatter,
     }
 
     /// <remarks/>
@@ -78,6 +94,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum DigitalStorageTypeEnum
     {
+        /// <remarks/>
+        RAM,
     }
 
     /// <remarks/>
@@ -234,6 +252,8 @@ namespace Com.HP.HPXML.DD
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum ConfigMethod
     {
+        /// <remarks/>
+        manual,
     }
 
     /// <remarks/>

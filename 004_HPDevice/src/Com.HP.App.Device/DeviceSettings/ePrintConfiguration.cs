@@ -14,6 +14,7 @@ namespace Com.HP.App.Device.DeviceSettings
 
         public enum ConnectedToCloudState
         {
+            connected
         }
 
         #region constructors

@@ -9,6 +9,9 @@ namespace Com.HP.HPXML.DD.DDWifi
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
     public enum IEEE80211Variants
     {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("802.11g")]
+        IEEE80211g,
     }
 
     /// <remarks/>
@@ -16,6 +19,9 @@ namespace Com.HP.HPXML.DD.DDWifi
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
     public enum WEPBitDepth
     {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("64")]
+        Item64,
     }
 
     /// <remarks/>
@@ -23,6 +29,9 @@ namespace Com.HP.HPXML.DD.DDWifi
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
     public enum WEPKeyIndex
     {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
     }
 
     /// <remarks/>
@@ -30,6 +39,8 @@ namespace Com.HP.HPXML.DD.DDWifi
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/wifi/2009/06/26")]
     public enum RsnEncryption
     {
+        /// <remarks/>
+        aes,
     }
 
     /// <remarks/>

@@ -1273,7 +1273,6 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
         private IPConfig2[] iPConfigField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
         public IPVersionSupport IPVersionSupport {
             get { return this.iPVersionSupportField; }
             set { this.iPVersionSupportField = value; }
@@ -1424,6 +1423,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum AccessOption
     {
+        /// <remarks/>
+        readWrite,
     }
 
     /// <remarks/>
@@ -1431,6 +1432,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum CommunityNameConfig
     {
+        /// <remarks/>
+        set,
     }
 
     /// <remarks/>
@@ -1438,6 +1441,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum LinkNegotiation
     {
+        /// <remarks/>
+        auto,
     }
 
     /// <remarks/>
@@ -1445,6 +1450,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum NetworkStatus
     {
+        /// <remarks/>
+        connected,
     }
 
     /// <remarks/>
@@ -1452,6 +1459,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
     public enum PortConfiguration
     {
+        /// <remarks/>
+        auto,
     }
 
     /// <remarks/>
@@ -1465,7 +1474,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
 
     /// <remarks/>
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/ioconfigdyn/2009/03/17")]
     public enum IPVersionSupport
     {
         /// <remarks/>
@@ -1476,7 +1485,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
 
     /// <remarks/>
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/ioconfigdyn/2009/03/17")]
     public enum EnableDisable
     {
         /// <remarks/>

@@ -6,8 +6,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOMgmt
 
     /// <remarks/>
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.imaging-vendor.example/schemas/imaging/con/ledm/iomgmtcap/2009/07/21")]
     public enum EnableDisable
     {
+        /// <remarks/>
+        enabled,
+        /// <remarks/>
+        disabled,
     }
 }

@@ -107,7 +107,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.NetApps
 
     /// <remarks/>
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/netappdyn/2009/06/24")]
     public enum EnableDisable
     {
         /// <remarks/>

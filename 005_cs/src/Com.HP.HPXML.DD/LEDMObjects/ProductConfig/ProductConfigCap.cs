@@ -520,6 +520,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigcap/2007/11/05")]
     public enum AlertCategory
     {
+        /// <remarks/>
+        supplies,
     }
 
     /// <remarks/>

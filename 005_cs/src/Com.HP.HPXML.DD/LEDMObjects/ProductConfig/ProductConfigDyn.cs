@@ -771,7 +771,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig
 
     /// <remarks/>
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/dictionaries/1.0/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/productconfigdyn/2009/03/16")]
     public enum EnableDisable
     {
         /// <remarks/>

@@ -20,6 +20,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum Severity
     {
+        /// <remarks/>
+        Error,
     }
 
     /// <remarks/>
@@ -27,6 +29,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum ProductStatusAlertID
     {
+        /// <remarks/>
+        cartridgeMissing,
     }
 
     /// <remarks/>
@@ -34,6 +38,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum ConsumableTypeEnum
     {
+        /// <remarks/>
+        ink,
     }
 
     /// <remarks/>
@@ -41,6 +47,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsOutputBin
     {
+        /// <remarks/>
+        standardOutputBin,
     }
 
     /// <remarks/>
@@ -48,6 +56,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsInputBin
     {
+        /// <remarks/>
+        tray1,
     }
 
     /// <remarks/>
@@ -55,6 +65,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsMediaType
     {
+        /// <remarks/>
+        plain,
     }
 
     /// <remarks/>
@@ -62,6 +74,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsMediaSize
     {
+        /// <remarks/>
+        letter,
     }
 
     /// <remarks/>
@@ -69,6 +83,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsDoorCoverLocation
     {
+        /// <remarks/>
+        frontDoor,
     }
 
     /// <remarks/>
@@ -76,6 +92,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsJamLocation
     {
+        /// <remarks/>
+        inputTray,
     }
 
     /// <remarks/>
@@ -83,6 +101,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsJamClearAccessLocation
     {
+        /// <remarks/>
+        frontDoor,
     }
 
     /// <remarks/>
@@ -90,6 +110,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/ledm/alertdetails/2007/10/31")]
     public enum AlertDetailsUserAction
     {
+        /// <remarks/>
+        none,
     }
 
     /// <remarks/>

@@ -225,5 +225,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ePrint
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/con/eprint/2010/04/30")]
     public enum XMPPConnectionState
     {
+        /// <remarks/>
+        connected,
     }
 }
