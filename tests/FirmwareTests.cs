@@ -3,7 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
+using System.Threading;
+using Com.HP.App.Device;
+using Com.HP.App.Device.DeviceSearch;
+using Com.HP.App.HPTools.Registry;
 using HP.EPrint.FirmwareDownload;
+using HP.EPrint.FirmwareUpdate;
 using HP.EPrint.Tools;
 using StandInPrinter;
 using Xunit;
@@ -92,6 +97,75 @@ namespace EPrintSetup.Tests
 
             Assert.Null(downloader.GetFirmwareImageList());
             Assert.Null(downloader.DownloadImage(image));
+        }
+
+        /// <summary>Runs an update of the stand-in printer; hands back the updater's events in the order raised.</summary>
+        private static List<string> UpdatePrinter(int updateTimeSec, Action<StandIns, FirmwareUpdater> whileUpdating)
+        {
+            List<string> events = new List<string>();
+            ManualResetEvent ended = new ManualResetEvent(false);
+            FirmwareUpdater updater = new FirmwareUpdater(FileLogger)
+            {
+                TimeToSendSec = 10, // only scales the progress: 100 % stays for the end of a complete update
+                TimeStartRetryAfterSendSec = 1,
+                TimeReconnectRetryIntervalSec = 1,
+                TimePostReconnectGraceSec = 5
+            };
+            updater.UpdateProgressChange += (s, e) => { lock (events) { events.Add(e.Value < 100 ? "Progress" : "Progress 100"); } };
+            updater.DeviceReconnectStart += (s, e) => { lock (events) { events.Add("DeviceReconnectStart"); } };
+            updater.UpdateFailure += (s, e) => { lock (events) { events.Add("UpdateFailure"); } };
+            updater.UpdateComplete += (s, e) =>
+            {
+                // The printer answers again when the update is complete.
+                lock (events) { events.Add("UpdateComplete" + (FindPrinter() != null ? "" : ", printer not answering")); }
+                ended.Set();
+            };
+            updater.UpdateCanceled += (s, e) => { lock (events) { events.Add("UpdateCanceled"); } ended.Set(); };
+            updater.UpdateFailure += (s, e) => ended.Set();
+            byte[] image = File.ReadAllBytes(Path.Combine(PrinterData("firmware"), "OJ6500_E710_1324A.bin"));
+            using (StandIns standIns = Program.Start(new[] { "--ledm", PrinterData("ledm-eprint"), "--reboot-seconds", "2" }))
+            {
+                updater.StartUpdate(new MemoryStream(image), FindPrinter(), updateTimeSec);
+                whileUpdating(standIns, updater);
+                Assert.True(ended.WaitOne(30000));
+                Assert.Equal($"5120 bytes, MD5 {Md5(image)}", standIns.Printer.LastImage);
+            }
+            lock (events)
+            {
+                return events.Distinct().ToList();
+            }
+        }
+
+        private static IHPDevice FindPrinter()
+        {
+            RegistryImpl registry = new RegistryImpl();
+            return new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry)).GetDeviceByAddress("127.0.0.1");
+        }
+
+        private static void WaitForImage(StandIns standIns)
+        {
+            for (int i = 0; i < 100 && standIns.Printer.LastImage == null; i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdater_SendsTheImageAndWaitsForTheReboot_FailsWhenThePrinterStaysAway_Cancels()
+        {
+            Assert.Equal(new[] { "Progress", "DeviceReconnectStart", "Progress 100", "UpdateComplete" }, UpdatePrinter(1, (standIns, updater) => { }));
+
+            Assert.Equal(new[] { "Progress", "DeviceReconnectStart", "UpdateFailure" }, UpdatePrinter(1, (standIns, updater) =>
+            {
+                WaitForImage(standIns);
+                standIns.Printer.Dispose();
+            }));
+
+            Assert.Equal(new[] { "UpdateCanceled" }, UpdatePrinter(5, (standIns, updater) =>
+            {
+                WaitForImage(standIns);
+                updater.Cancel();
+            }).Where(e => e != "Progress"));
         }
     }
 }

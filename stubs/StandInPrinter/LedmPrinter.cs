@@ -27,6 +27,7 @@ namespace StandInPrinter
         private readonly Dictionary<string, string> m_changedTrees = new Dictionary<string, string>();
         private readonly HttpServer m_http;
         private readonly TcpListener m_raw;
+        private volatile bool m_disposed;
 
         public LedmPrinter(string treeFolder, string afterUpdateFolder, string password, int rebootSeconds)
         {
@@ -52,6 +53,7 @@ namespace StandInPrinter
 
         public void Dispose()
         {
+            m_disposed = true;
             m_http.Stop();
             m_raw.Stop();
         }
@@ -175,6 +177,10 @@ namespace StandInPrinter
             Console.WriteLine("Rebooting for {0} s", m_rebootSeconds);
             m_http.Stop();
             Thread.Sleep(m_rebootSeconds * 1000);
+            if (m_disposed)
+            {
+                return; // switched off while rebooting: it never comes back
+            }
             if (m_afterUpdateFolder != null)
             {
                 m_treeFolder = m_afterUpdateFolder;
