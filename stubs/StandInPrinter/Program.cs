@@ -1,6 +1,7 @@
 // Stand-in for the outside machines the HP ePrint Setup Utility talks to, on 127.0.0.1:
 // an LEDM printer (HTTP 8080 and raw 9100). Started by the tests, or by hand beside the utility.
 // --ws: a WS* printer (HTTPS 443).
+// --firmware: HP's firmware server (HTTP, port 8081 or --firmware-port).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,7 +13,8 @@ namespace StandInPrinter
     {
         public const string Usage =
             "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]" +
-            " [--ws DIR]";
+            " [--ws DIR]" +
+            " [--firmware DIR [--firmware-port N]]";
 
         public static int Main(string[] args)
         {
@@ -63,6 +65,13 @@ namespace StandInPrinter
                 standIns.WsPrinter = new WsPrinter(Path.GetFullPath(value));
                 standIns.WsPrinter.Start();
             }
+            if (options.TryGetValue("firmware", out value))
+            {
+                string port;
+                standIns.Firmware = new FirmwareServer(Path.GetFullPath(value),
+                    options.TryGetValue("firmware-port", out port) ? int.Parse(port) : FirmwareServer.DefaultPort);
+                standIns.Firmware.Start();
+            }
             return standIns;
         }
     }
@@ -74,10 +83,13 @@ namespace StandInPrinter
 
         public WsPrinter WsPrinter { get; set; }
 
+        public FirmwareServer Firmware { get; set; }
+
         public void Dispose()
         {
             Printer?.Dispose();
             WsPrinter?.Dispose();
+            Firmware?.Dispose();
         }
     }
 }
