@@ -44,7 +44,7 @@ namespace HP.EPrint.AppStart
             diContainer.RegisterInstance(typeof(DIContainer), diContainer);
             diContainer.RegisterType(typeof(IEPrintApp), typeof(EPrintApp), true);
             diContainer.RegisterType(typeof(ILocalDevices), typeof(LocalDevices), true);
-            diContainer.RegisterType(typeof(IDeviceList), typeof(DeviceInstanceList), false);
+            diContainer.RegisterType(typeof(IDeviceList), File.Exists("DeviceSimulator.xml") ? typeof(DeviceListSimulator) : typeof(DeviceInstanceList), false);
             diContainer.RegisterType(typeof(IWebLauncher), typeof(WebLauncher), false);
             diContainer.RegisterType(typeof(IFirmwareFileDownloader), typeof(FirmwareFileDownloader), false);
             diContainer.RegisterType(typeof(IFirmwareUpdater), typeof(FirmwareUpdater), false);
