@@ -1,5 +1,6 @@
 // Stand-in for the outside machines the HP ePrint Setup Utility talks to, on 127.0.0.1:
 // an LEDM printer (HTTP 8080 and raw 9100) and HP's firmware server. Started by the tests, or by hand beside the utility.
+// --ws: a WS* printer (HTTPS 443).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,7 +12,7 @@ namespace StandInPrinter
     {
         public const string Usage =
             "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]" +
-            " [--firmware DIR [--firmware-port N]]";
+            " [--firmware DIR [--firmware-port N]] [--ws DIR]";
 
         public static int Main(string[] args)
         {
@@ -64,6 +65,11 @@ namespace StandInPrinter
                     options.TryGetValue("firmware-port", out port) ? int.Parse(port) : FirmwareServer.DefaultPort);
                 standIns.Firmware.Start();
             }
+            if (options.TryGetValue("ws", out value))
+            {
+                standIns.WsPrinter = new WsPrinter(Path.GetFullPath(value));
+                standIns.WsPrinter.Start();
+            }
             return standIns;
         }
     }
@@ -75,10 +81,13 @@ namespace StandInPrinter
 
         public FirmwareServer Firmware { get; set; }
 
+        public WsPrinter WsPrinter { get; set; }
+
         public void Dispose()
         {
             Printer?.Dispose();
             Firmware?.Dispose();
+            WsPrinter?.Dispose();
         }
     }
 }
