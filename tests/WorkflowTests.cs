@@ -47,7 +47,6 @@ namespace EPrintSetup.Tests
             IFirmwareUpdater updater = diContainer.Resolve<IFirmwareUpdater>();
             updater.TimeStartRetryAfterSendSec = 1;
             updater.TimeReconnectRetryIntervalSec = 1;
-            updater.TimePostReconnectGraceSec = 20;
             diContainer.RegisterInstance(typeof(IFirmwareUpdater), updater);
             return diContainer.Resolve<IEPrintApp>();
         }
