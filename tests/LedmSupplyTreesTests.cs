@@ -9,6 +9,7 @@ using Com.HP.App.HPTools.Registry;
 using Com.HP.HPXML.DD;
 using Com.HP.HPXML.DD.LEDMObjects;
 using Com.HP.HPXML.DD.LEDMObjects.Manufacturing;
+using Com.HP.HPXML.DD.LEDMObjects.Security;
 using StandInPrinter;
 using Xunit;
 using static EPrintSetup.Tests.TestEnvironment;
@@ -170,8 +171,7 @@ namespace EPrintSetup.Tests
             {
                 hpLedmSecurityCap cap = device.GetLedmTreeObject<hpLedmSecurityCap>();
                 Assert.Equal(16, cap.PasswordStringLength);
-                Assert.Equal(new[] { Com.HP.HPXML.DD.LEDMObjects.Security.Encoding.plainText, Com.HP.HPXML.DD.LEDMObjects.Security.Encoding.base64 },
-                    cap.PasswordEncodingSupport);
+                Assert.Equal(new[] { Encoding.plainText, Encoding.base64 }, cap.PasswordEncodingSupport);
                 Assert.Equal("admin01", device.GetLedmTreeObject<hpLedmSecurityDyn>().Password);
 
                 hpLedmSecurityDyn change = new hpLedmSecurityDyn(DiscoveryTree(device));
