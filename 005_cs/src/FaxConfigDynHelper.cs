@@ -1,6 +1,6 @@
 using System;
 using Com.HP.HPXML.DD.LEDMObjects;
-using hpLedm = Com.HP.HPXML.DD.DDFax;
+using hpLedm = Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig;
 
 namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
 {
@@ -144,7 +144,7 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
 		/// <summary>
 		/// The Fax Modem Volume (SystemSetting)
 		/// </summary>
-		public hpLedm.AudioVolume FaxModemVolume
+		public AudioVolume FaxModemVolume
 		{
 			get
 			{
@@ -177,7 +177,7 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
 		/// <summary>
 		/// The Fax Ringer Volume (SystemSetting)
 		/// </summary>
-		public hpLedm.AudioVolume FaxRingerVolume
+		public AudioVolume FaxRingerVolume
 		{
 			get
 			{

@@ -1,6 +1,6 @@
 using System.Collections;
 using Com.HP.HPXML.DD.LEDMObjects;
-using hpLedm = Com.HP.HPXML.DD.DDFax;
+using hpLedm = Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook;
 
 namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook
 {

@@ -1,5 +1,5 @@
 using Com.HP.HPXML.DD.LEDMObjects;
-using hpLedm = Com.HP.HPXML.DD.DDFax;
+using hpLedm = Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook;
 
 namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook
 {

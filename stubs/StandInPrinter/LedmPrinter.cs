@@ -1,5 +1,6 @@
 // Stand-in for an HP LEDM printer: serves its LEDM trees over HTTP on port 8080 from a folder, takes PUT
-// of a tree (Basic authorization with the device password when one is configured), takes a firmware
+// of a tree (Basic authorization with the device password when one is configured), takes the entries of
+// list trees (PUT and DELETE of an entry at tree/id, POST of a new entry to the list), takes a firmware
 // image on raw port 9100 and then reboots: HTTP stops answering for a while and comes back, from a
 // second folder of trees when one is given (the printer as its new firmware leaves it).
 using System;
@@ -62,7 +63,7 @@ namespace StandInPrinter
             string tree = ReadTree(key);
             if (tree == null)
             {
-                return HttpResponseData.Text(404, "Not Found", "");
+                return HandleEntry(request, key);
             }
             if (request.Method == "GET")
             {
@@ -75,14 +76,120 @@ namespace StandInPrinter
                     return HttpResponseData.Text(401, "Unauthorized", "");
                 }
                 XDocument document = XDocument.Parse(tree);
-                Merge(document.Root, XDocument.Parse(request.BodyText).Root);
+                XElement body = XDocument.Parse(request.BodyText).Root;
+                ReplaceLists(document.Root, body);
+                Merge(document.Root, body);
                 lock (m_changedTrees)
                 {
                     m_changedTrees[key] = document.ToString();
                 }
                 return HttpResponseData.Text(200, "OK", "");
             }
+            if (request.Method == "POST")
+            {
+                return AddToList(request, key, tree);
+            }
             return HttpResponseData.Text(405, "Method Not Allowed", "");
+        }
+
+        /// <summary>
+        /// A POST to a list tree (the event subscriptions) adds the posted element to the list, numbered as the
+        /// printer numbers its entries: the id (the first element of the list's entries) one above the highest.
+        /// </summary>
+        private HttpResponseData AddToList(HttpRequestData request, string key, string tree)
+        {
+            if (m_password != null && !IsAuthorized(request))
+            {
+                return HttpResponseData.Text(401, "Unauthorized", "");
+            }
+            XDocument document = XDocument.Parse(tree);
+            XElement entry = XDocument.Parse(request.BodyText).Root;
+            List<XElement> entries = document.Root.Elements(entry.Name).ToList();
+            XName id = entries.Count > 0 ? entries[0].Elements().First().Name : null;
+            if (id != null && entry.Element(id) == null)
+            {
+                int number;
+                entry.AddFirst(new XElement(id, entries.Max(e => int.TryParse((string)e.Element(id), out number) ? number : 0) + 1));
+            }
+            document.Root.Add(entry);
+            Store(key, document);
+            return HttpResponseData.Text(200, "OK", "");
+        }
+
+        /// <summary>
+        /// An entry of a list tree (a fax phone book entry) at "tree/id": the element of the tree whose first
+        /// child element holds the id. PUT adds the entry or replaces it, DELETE removes it.
+        /// </summary>
+        private HttpResponseData HandleEntry(HttpRequestData request, string key)
+        {
+            int slash = key.LastIndexOf('/');
+            string tree = slash > 0 ? ReadTree(key.Substring(0, slash)) : null;
+            if (tree == null)
+            {
+                return HttpResponseData.Text(404, "Not Found", "");
+            }
+            if (request.Method != "PUT" && request.Method != "DELETE")
+            {
+                return HttpResponseData.Text(405, "Method Not Allowed", "");
+            }
+            if (m_password != null && !IsAuthorized(request))
+            {
+                return HttpResponseData.Text(401, "Unauthorized", "");
+            }
+            string id = key.Substring(slash + 1);
+            XDocument document = XDocument.Parse(tree);
+            XElement entry = document.Root.Descendants().FirstOrDefault(e =>
+                e.Elements().Any() && !e.Elements().First().HasElements && e.Elements().First().Value == id);
+            if (request.Method == "DELETE")
+            {
+                if (entry == null)
+                {
+                    return HttpResponseData.Text(404, "Not Found", "");
+                }
+                entry.Remove();
+            }
+            else
+            {
+                XElement body = XDocument.Parse(request.BodyText).Root;
+                XElement last = document.Root.Descendants(body.Name).LastOrDefault();
+                if (entry != null)
+                {
+                    entry.ReplaceWith(body);
+                }
+                else if (last != null)
+                {
+                    last.AddAfterSelf(body);
+                }
+                else
+                {
+                    document.Root.Add(body);
+                }
+            }
+            Store(key.Substring(0, slash), document);
+            return HttpResponseData.Text(200, "OK", "");
+        }
+
+        private void Store(string key, XDocument document)
+        {
+            lock (m_changedTrees)
+            {
+                m_changedTrees[key] = document.ToString();
+            }
+        }
+
+        /// <summary>
+        /// A PUT that carries the elements of a list of the tree (elements repeated under its root, as the
+        /// blocked fax numbers) carries the whole list: the list is replaced by them.
+        /// </summary>
+        private static void ReplaceLists(XElement target, XElement source)
+        {
+            foreach (XName name in source.Elements().Select(e => e.Name).Distinct())
+            {
+                if (target.Elements(name).Count() > 1)
+                {
+                    target.Elements(name).Remove();
+                }
+            }
         }
 
         private string ReadTree(string key)

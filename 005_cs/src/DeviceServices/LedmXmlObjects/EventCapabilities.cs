@@ -1,6 +1,5 @@
 using System;
 using Com.HP.HPXML.DD.LEDMObjects.Eventing;
-using Com.HP.HPXML.DD.LEDMObjects.Generic;
 
 namespace Com.HP.HPXML.DD.LEDMObjects
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Com.HP.HPXML.DD.LEDMObjects.Eventing;
-using Com.HP.HPXML.DD.LEDMObjects.Generic;
 
 namespace Com.HP.HPXML.DD.LEDMObjects
 {

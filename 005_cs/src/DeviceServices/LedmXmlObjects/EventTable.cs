@@ -1,7 +1,6 @@
 using System;
 
 using Com.HP.HPXML.DD.LEDMObjects.Eventing;
-using Com.HP.HPXML.DD.LEDMObjects.Generic;
 using System.Collections;
 
 namespace Com.HP.HPXML.DD.LEDMObjects

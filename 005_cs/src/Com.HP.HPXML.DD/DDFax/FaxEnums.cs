@@ -1,0 +1,34 @@
+namespace Com.HP.HPXML.DD.DDFax
+{
+    // Fax dictionary values that the fax tree objects name as DDFax.SessionType, DDFax.ResultCode and DDFax.BlockedFaxMatch.
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public enum SessionType
+    {
+        /// <remarks/>
+        send,
+        /// <remarks/>
+        receive,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public enum ResultCode
+    {
+        /// <remarks/>
+        ok,
+        /// <remarks/>
+        busy,
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public enum BlockedFaxMatch
+    {
+        /// <remarks/>
+        exact,
+        /// <remarks/>
+        partial,
+    }
+}
