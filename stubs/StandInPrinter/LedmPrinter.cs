@@ -28,6 +28,7 @@ namespace StandInPrinter
         private readonly Dictionary<string, string> m_changedTrees = new Dictionary<string, string>();
         private readonly HttpServer m_http;
         private readonly TcpListener m_raw;
+        private volatile bool m_disposed;
 
         public LedmPrinter(string treeFolder, string afterUpdateFolder, string password, int rebootSeconds)
         {
@@ -53,6 +54,7 @@ namespace StandInPrinter
 
         public void Dispose()
         {
+            m_disposed = true;
             m_http.Stop();
             m_raw.Stop();
         }
@@ -105,7 +107,7 @@ namespace StandInPrinter
             XDocument document = XDocument.Parse(tree);
             XElement entry = XDocument.Parse(request.BodyText).Root;
             List<XElement> entries = document.Root.Elements(entry.Name).ToList();
-            XName id = entries.Count > 0 ? entries[0].Elements().First().Name : null;
+            XName id = entries.Count > 0 ? entries[0].Elements().FirstOrDefault()?.Name : null;
             if (id != null && entry.Element(id) == null)
             {
                 int number;
@@ -282,6 +284,10 @@ namespace StandInPrinter
             Console.WriteLine("Rebooting for {0} s", m_rebootSeconds);
             m_http.Stop();
             Thread.Sleep(m_rebootSeconds * 1000);
+            if (m_disposed)
+            {
+                return; // switched off while rebooting: it never comes back
+            }
             if (m_afterUpdateFolder != null)
             {
                 m_treeFolder = m_afterUpdateFolder;
