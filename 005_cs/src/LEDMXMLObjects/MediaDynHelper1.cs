@@ -112,7 +112,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             PrintModeSetting printMode = GetInternalPrintModeSetting(printModeType, mediaType);
             if (printMode != null)
             {
-                printMode.Item = deviceValue;
+                printMode.Item = Enum.Parse(GetPrintModeType(printModeType), deviceValue);
             }
             // if not found, create a new entry
             else

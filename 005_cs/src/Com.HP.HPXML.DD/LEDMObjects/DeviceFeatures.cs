@@ -10,23 +10,89 @@ namespace Com.HP.HPXML.DD.LEDMObjects
     public enum ProductFeatures
     {
         /// <remarks/>
+        CaCO3PaperOptimization,
+        /// <remarks/>
         MPACCO,
+        /// <remarks/>
+        backgroundToner,
+        /// <remarks/>
+        backgroundTonerMoreOptimize,
         /// <remarks/>
         colorPrintingSupported,
         /// <remarks/>
+        colorRegistrationOptimization,
+        /// <remarks/>
         consumableOutOverride,
+        /// <remarks/>
+        drumBanding,
         /// <remarks/>
         duplex,
         /// <remarks/>
+        duplexCondensationReduction,
+        /// <remarks/>
+        envelopeWrinkleReduction,
+        /// <remarks/>
+        extraDrumCleaning,
+        /// <remarks/>
         fax,
+        /// <remarks/>
+        glossPaperOrTransparencyWrapJamReduction,
+        /// <remarks/>
+        glossStabilityOptimization,
+        /// <remarks/>
+        highCoverageContinuousPrintingOptimization,
+        /// <remarks/>
+        humidGlossFilmOptimization,
+        /// <remarks/>
+        humidTransparencyOptimization,
+        /// <remarks/>
+        jamReductionOptimize,
+        /// <remarks/>
+        lightPaperWrapJamReduction,
+        /// <remarks/>
+        lowCoverageDrumCleaningOptimization,
+        /// <remarks/>
+        lowLineVoltageOptimization,
+        /// <remarks/>
+        lowTemperatureEnvironmentOptimization,
         /// <remarks/>
         manualFeed,
         /// <remarks/>
+        monochromeBandingReduction,
+        /// <remarks/>
         passwordSetMode,
+        /// <remarks/>
+        printOptionAutoContinue,
+        /// <remarks/>
+        printOptionClone,
+        /// <remarks/>
+        printOptionCollation,
+        /// <remarks/>
+        printOptionEconomode,
+        /// <remarks/>
+        printOptionFastFirstPageOut,
+        /// <remarks/>
+        printOptionFitToPage,
+        /// <remarks/>
+        printOptionPclLineTermination,
+        /// <remarks/>
+        printOptionWideA4,
+        /// <remarks/>
+        printPostscriptErrors,
+        /// <remarks/>
+        reTransferOptimize,
+        /// <remarks/>
+        registrationOptimize,
         /// <remarks/>
         restrictColor,
         /// <remarks/>
         showIPOnCP,
+        /// <remarks/>
+        thinTransparencyOptimization,
+        /// <remarks/>
+        transferMottleReduction,
+        /// <remarks/>
+        tray1Optimize,
     }
 
     /// <remarks/>

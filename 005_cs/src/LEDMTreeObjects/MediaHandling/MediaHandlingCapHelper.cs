@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
+using Com.HP.HPXML.DD.LEDMObjects.MediaHandling;
 
 namespace Com.HP.HPXML.DD.LEDMObjects
 {

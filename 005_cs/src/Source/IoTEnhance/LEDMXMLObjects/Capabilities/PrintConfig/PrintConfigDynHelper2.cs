@@ -1,3 +1,5 @@
+using Com.HP.HPXML.DD.LEDMObjects.PrintConfig;
+
 namespace Com.HP.HPXML.DD.LEDMObjects
 {
     public class PrintConfigDynHelper2 : PrintConfigDynHelper1
