@@ -1,5 +1,7 @@
 // Stand-in for the outside machines the HP ePrint Setup Utility talks to, on 127.0.0.1:
 // an LEDM printer (HTTP 8080 and raw 9100). Started by the tests, or by hand beside the utility.
+// --ws: a WS* printer (HTTPS 443).
+// --firmware: HP's firmware server (HTTP, port 8081 or --firmware-port).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,7 +12,9 @@ namespace StandInPrinter
     public class Program
     {
         public const string Usage =
-            "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]";
+            "StandInPrinter.exe --ledm DIR [--ledm-after-update DIR] [--password PW] [--reboot-seconds N]" +
+            " [--ws DIR]" +
+            " [--firmware DIR [--firmware-port N]]";
 
         public static int Main(string[] args)
         {
@@ -56,6 +60,18 @@ namespace StandInPrinter
                     options.TryGetValue("reboot-seconds", out reboot) ? int.Parse(reboot) : 10);
                 standIns.Printer.Start();
             }
+            if (options.TryGetValue("ws", out value))
+            {
+                standIns.WsPrinter = new WsPrinter(Path.GetFullPath(value));
+                standIns.WsPrinter.Start();
+            }
+            if (options.TryGetValue("firmware", out value))
+            {
+                string port;
+                standIns.Firmware = new FirmwareServer(Path.GetFullPath(value),
+                    options.TryGetValue("firmware-port", out port) ? int.Parse(port) : FirmwareServer.DefaultPort);
+                standIns.Firmware.Start();
+            }
             return standIns;
         }
     }
@@ -65,9 +81,15 @@ namespace StandInPrinter
     {
         public LedmPrinter Printer { get; set; }
 
+        public WsPrinter WsPrinter { get; set; }
+
+        public FirmwareServer Firmware { get; set; }
+
         public void Dispose()
         {
             Printer?.Dispose();
+            WsPrinter?.Dispose();
+            Firmware?.Dispose();
         }
     }
 }
