@@ -204,30 +204,16 @@ namespace EPrintSetup.Tests
             }
         }
 
-        /// <summary>
-        /// AppStart's first lines, run by Mono's C# shell in processes of their own (EPrintSetup itself needs WPF):
-        /// the copy that takes the AppMutex logs the start and waits for a line on its input.
-        /// </summary>
-        private const string ProgramStart =
-            "new HP.EPrint.Tools.AppMutex().TestAndExit();" +
-            "var fileLogger = new HP.EPrint.Logging.FileLogger(System.IO.Path.Combine(System.IO.Path.GetTempPath(), \"EPrintSetup.log\"));" +
-            "new HP.EPrint.Tools.UnhandledExceptionHandler(fileLogger);" +
-            "fileLogger.Log(\"======== EPrint Setup Utility Start ========\");" +
-            "HP.EPrint.Tools.SystemEnvironment.SystemEnvironmentData().ForEach(x => fileLogger.Log(x));" +
-            "System.Console.WriteLine(\"started\");" +
-            "System.Console.ReadLine();";
-
-        private static Process StartCopy()
+        /// <summary>The program itself, EPrintSetup.exe, in a process of its own.</summary>
+        private static Process RunProgram()
         {
-            return Process.Start(new ProcessStartInfo("csharp", "-r:HP.EPrint.dll -e '" + ProgramStart + "'")
-            {
-                WorkingDirectory = BinFolder,
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true
-            });
+            return Process.Start(new ProcessStartInfo("mono", "EPrintSetup.exe") { WorkingDirectory = BinFolder, UseShellExecute = false });
         }
 
+        /// <summary>
+        /// EPrintSetup logs its start; its window needs WPF, which Mono lacks, so here it ends there. While another copy
+        /// (this process) holds the AppMutex, a copy exits before it logs anything.
+        /// </summary>
         [Fact]
         public void ProgramStart_LogsTheStartLines_ASecondCopyExits()
         {
@@ -242,24 +228,21 @@ namespace EPrintSetup.Tests
                 }
             };
 
-            using (Process first = StartCopy())
+            using (Process first = RunProgram())
             {
-                Assert.Equal("started", first.StandardOutput.ReadLine());
-                Assert.Contains("======== EPrint Setup Utility Start ========", newLog());
-                Assert.Contains($"OS: {Environment.OSVersion}", newLog());
-
-                using (Process second = StartCopy())
-                {
-                    second.StandardInput.Close();
-                    Assert.Equal("", second.StandardOutput.ReadToEnd());
-                    Assert.True(second.WaitForExit(30000));
-                    Assert.Equal(0, second.ExitCode);
-                }
-                Assert.Single(newLog().Split('\n'), line => line.TrimEnd().EndsWith("======== EPrint Setup Utility Start ========"));
-
-                first.StandardInput.Close();
-                Assert.True(first.WaitForExit(30000));
+                Assert.True(first.WaitForExit(60000));
             }
+            Assert.Contains("======== EPrint Setup Utility Start ========", newLog());
+            Assert.Contains($"OS: {Environment.OSVersion}", newLog());
+
+            new AppMutex().TestAndExit();
+            logStart = new FileInfo(logPath).Length;
+            using (Process second = RunProgram())
+            {
+                Assert.True(second.WaitForExit(60000));
+                Assert.Equal(0, second.ExitCode);
+            }
+            Assert.Equal(string.Empty, newLog());
         }
     }
 }
