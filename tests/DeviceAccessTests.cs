@@ -57,12 +57,9 @@ namespace EPrintSetup.Tests
         public void LocalDevices_FindsTheSupportedInstalledPrinters()
         {
             string folder = Path.Combine(Path.GetTempPath(), "EPrintSetup.Tests.Simulator");
-            Directory.CreateDirectory(folder);
-            File.Copy(TestData("DeviceSimulator.xml"), Path.Combine(folder, "DeviceSimulator.xml"), true);
-            string previous = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = folder;
-            try
+            InFolder(folder, () =>
             {
+                File.Copy(TestData("DeviceSimulator.xml"), Path.Combine(folder, "DeviceSimulator.xml"), true);
                 RegistryImpl registry = new RegistryImpl();
                 LocalDevices localDevices = new LocalDevices(DeviceLogger, registry, new DeviceListSimulator(DeviceLogger, registry));
 
@@ -76,11 +73,7 @@ namespace EPrintSetup.Tests
 
                 Assert.Equal("IP_127.0.0.1", localDevices.GetDevice("HP LaserJet 400 M401 (stand-in)").PortName);
                 Assert.Null(localDevices.GetDevice("Other Vendor Laser (stand-in)"));
-            }
-            finally
-            {
-                Environment.CurrentDirectory = previous;
-            }
+            });
         }
 
         [Fact]

@@ -2,10 +2,8 @@ using System;
 using System.IO;
 using Com.HP.App.Device;
 using Com.HP.App.Device.Communication;
-using Com.HP.App.Device.DeviceSearch;
 using Com.HP.App.Device.Discovery;
 using Com.HP.App.Device.HPHTTPProxy;
-using Com.HP.App.HPTools.Registry;
 using StandInPrinter;
 using Xunit;
 using static EPrintSetup.Tests.TestEnvironment;
@@ -22,10 +20,7 @@ namespace EPrintSetup.Tests
         {
             using (Program.Start(new[] { "--ws", PrinterData("ws") }))
             {
-                RegistryImpl registry = new RegistryImpl();
-                LocalDevices localDevices = new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry));
-
-                IHPDevice device = localDevices.GetDeviceByAddress("127.0.0.1");
+                IHPDevice device = FindPrinter();
 
                 Assert.IsType<HPWSDevice>(device);
                 Assert.Equal("00-1B-78-44-55-66", device.MacAddress);

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
 using Com.HP.App.Device;
-using Com.HP.App.Device.DeviceSearch;
-using Com.HP.App.HPTools.Registry;
 using HP.EPrint.FirmwareDownload;
 using HP.EPrint.FirmwareUpdate;
 using HP.EPrint.Tools;
@@ -134,12 +132,6 @@ namespace EPrintSetup.Tests
             {
                 return events.Distinct().ToList();
             }
-        }
-
-        private static IHPDevice FindPrinter()
-        {
-            RegistryImpl registry = new RegistryImpl();
-            return new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry)).GetDeviceByAddress("127.0.0.1");
         }
 
         private static void WaitForImage(StandIns standIns)

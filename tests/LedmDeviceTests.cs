@@ -1,9 +1,7 @@
 using System;
 using System.Security;
 using Com.HP.App.Device;
-using Com.HP.App.Device.DeviceSearch;
 using Com.HP.App.Device.DeviceSettings;
-using Com.HP.App.HPTools.Registry;
 using StandInPrinter;
 using Xunit;
 using static EPrintSetup.Tests.TestEnvironment;
@@ -28,13 +26,6 @@ namespace EPrintSetup.Tests
             {
                 test(FindPrinter());
             }
-        }
-
-        /// <summary>The printer as the utility finds it by address (a new device object, reading the trees afresh).</summary>
-        private static IHPDevice FindPrinter()
-        {
-            RegistryImpl registry = new RegistryImpl();
-            return new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry)).GetDeviceByAddress("127.0.0.1");
         }
 
         [Fact]

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using Com.HP.App.Device;
-using Com.HP.App.Device.DeviceSearch;
 using Com.HP.App.Device.HPHTTPProxy;
-using Com.HP.App.HPTools.Registry;
 using Com.HP.HPXML.DD.DDFax;
 using Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig;
 using Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxUpload;
@@ -29,10 +27,8 @@ namespace EPrintSetup.Tests
         {
             using (Program.Start(new[] { "--ledm", PrinterData("ledm-fax") }))
             {
-                RegistryImpl registry = new RegistryImpl();
-                HPLEDMDevice device = Assert.IsType<HPLEDMDevice>(
-                    new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry)).GetDeviceByAddress("127.0.0.1"));
-                test(device, new hpLedmDiscoveryTree(device.HttpGetRequest(new HttpRequest("/DevMgmt/DiscoveryTree.xml")).ResponseData));
+                HPLEDMDevice device = Assert.IsType<HPLEDMDevice>(FindPrinter());
+                test(device, DiscoveryTree(device));
             }
         }
 

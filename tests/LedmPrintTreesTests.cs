@@ -1,8 +1,6 @@
 using System;
 using Com.HP.App.Device;
-using Com.HP.App.Device.DeviceSearch;
 using Com.HP.App.Device.HPHTTPProxy;
-using Com.HP.App.HPTools.Registry;
 using Com.HP.HPXML.DD;
 using Com.HP.HPXML.DD.DDCopy;
 using Com.HP.HPXML.DD.LEDMObjects;
@@ -27,21 +25,8 @@ namespace EPrintSetup.Tests
         {
             using (Program.Start(new[] { "--ledm", PrinterData("ledm-print") }))
             {
-                test(FindPrinter());
+                test((HPLEDMDevice)FindPrinter());
             }
-        }
-
-        private static HPLEDMDevice FindPrinter()
-        {
-            RegistryImpl registry = new RegistryImpl();
-            return (HPLEDMDevice)new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry))
-                .GetDeviceByAddress("127.0.0.1");
-        }
-
-        /// <summary>The printer's discovery tree, from which a caller makes a set object.</summary>
-        private static hpLedmDiscoveryTree DiscoveryTree(HPLEDMDevice device)
-        {
-            return new hpLedmDiscoveryTree(device.HttpGetRequest(new HttpRequest("/DevMgmt/DiscoveryTree.xml")).ResponseData);
         }
 
         [Fact]
@@ -72,7 +57,7 @@ namespace EPrintSetup.Tests
                 change.PrintOptionEconomodeEnabled = true;
                 device.SetLedmTreeObject(change, HPLEDMDevice.SetType.Change);
 
-                dyn = FindPrinter().GetLedmTreeObject<hpLedmPrintConfigDyn>();
+                dyn = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmPrintConfigDyn>();
                 Assert.Equal(2, dyn.DefaultPrintCopies);
                 Assert.Equal(DefaultCourier.dark, dyn.DefaultCourier);
                 Assert.Equal("1200x1200dpi", dyn.ResolutionSetting);
@@ -101,7 +86,7 @@ namespace EPrintSetup.Tests
                 copy.DefaultMediaSizeName = "iso_a4_210x297mm";
                 device.SetLedmTreeObject(copy, HPLEDMDevice.SetType.Change);
 
-                copy = FindPrinter().GetLedmTreeObject<hpLedmCopyConfigDyn>();
+                copy = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmCopyConfigDyn>();
                 Assert.Equal(3, copy.DefaultNumberOfCopies);
                 Assert.Equal(CopyQuality.best, copy.DefaultCopyQuality);
                 Assert.Equal(CopyConfig.InputBin.Tray2, copy.DefaultTraySelect);
@@ -152,7 +137,7 @@ namespace EPrintSetup.Tests
                 media.ExtraDrumCleaningEnabled = true;
                 device.SetLedmTreeObject(media, HPLEDMDevice.SetType.Change);
 
-                media = FindPrinter().GetLedmTreeObject<hpLedmMediaDyn>();
+                media = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmMediaDyn>();
                 Assert.Equal("iso_a4_210x297mm", media.DefaultMediaSizeName);
                 Assert.Equal("stationery", media.DefaultMediaTypeName);
                 Assert.Equal("heavy", media.GetPrintModeSetting(ItemChoiceType.BasicPrintModeSetting, "stationery"));
@@ -189,7 +174,7 @@ namespace EPrintSetup.Tests
                 trays.SetMediaType("photographic", MediaHandling.InputBin.Tray2);
                 device.SetLedmTreeObject(trays, HPLEDMDevice.SetType.Change);
 
-                trays = FindPrinter().GetLedmTreeObject<hpLedmMediaHandlingDyn>();
+                trays = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmMediaHandlingDyn>();
                 Assert.Equal("iso_a4_210x297mm", trays.GetMediaSizeName("Tray2"));
                 Assert.Equal("photographic", trays.GetMediaType("Tray2"));
                 Assert.Equal("na_letter_8.5x11in", trays.GetMediaSizeName("Tray1"));

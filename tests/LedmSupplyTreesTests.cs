@@ -3,9 +3,7 @@ using System.IO;
 using System.Xml.Serialization;
 using Com.HP.App.Device;
 using Com.HP.App.Device.Communication;
-using Com.HP.App.Device.DeviceSearch;
 using Com.HP.App.Device.HPHTTPProxy;
-using Com.HP.App.HPTools.Registry;
 using Com.HP.HPXML.DD;
 using Com.HP.HPXML.DD.LEDMObjects;
 using Com.HP.HPXML.DD.LEDMObjects.Manufacturing;
@@ -29,21 +27,8 @@ namespace EPrintSetup.Tests
                 : new[] { "--ledm", PrinterData("ledm-supplies"), "--password", password };
             using (Program.Start(args))
             {
-                test(FindPrinter());
+                test((HPLEDMDevice)FindPrinter());
             }
-        }
-
-        /// <summary>The printer as the utility finds it by address: a new device object that reads the trees afresh.</summary>
-        private static HPLEDMDevice FindPrinter()
-        {
-            RegistryImpl registry = new RegistryImpl();
-            return (HPLEDMDevice)new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry)).GetDeviceByAddress("127.0.0.1");
-        }
-
-        /// <summary>The printer's discovery tree, as the tree objects' constructors take it.</summary>
-        private static hpLedmDiscoveryTree DiscoveryTree(HPLEDMDevice device)
-        {
-            return new hpLedmDiscoveryTree(device.HttpGetRequest(new HttpRequest("/DevMgmt/DiscoveryTree.xml")).ResponseData);
         }
 
         [Fact]
@@ -76,7 +61,7 @@ namespace EPrintSetup.Tests
                 change.SetConsumableLowThreshold(ConsumableLabelCodes.K, 20);
                 device.SetLedmTreeObject(change, HPLEDMDevice.SetType.Change);
 
-                dyn = FindPrinter().GetLedmTreeObject<hpLedmConsumableConfigDyn>();
+                dyn = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmConsumableConfigDyn>();
                 Assert.Equal(15, dyn.DefaultConsumableLowThreshold);
                 Assert.Equal(20, dyn.ConsumableLowThreshold(ConsumableLabelCodes.K));
                 Assert.Equal(62m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.K));
@@ -94,7 +79,7 @@ namespace EPrintSetup.Tests
                 shop.Referrer = "/hp/device/SuppliesStatus";
                 device.SetLedmTreeObject(shop, HPLEDMDevice.SetType.Change);
 
-                string request = FindPrinter().GetLedmTreeObject<hpLedmShopForSupplies>().ExtractXmlData();
+                string request = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmShopForSupplies>().ExtractXmlData();
                 Assert.Contains("type=\"xreferrerpath\">/hp/device/SuppliesStatus</Referrer>", request);
 
                 hpLedmSuppliesVarsDyn variables = device.GetLedmTreeObject<hpLedmSuppliesVarsDyn>();
@@ -180,7 +165,7 @@ namespace EPrintSetup.Tests
                 device.DevicePassword = "admin01";
                 device.SetLedmTreeObject(change, HPLEDMDevice.SetType.Change);
 
-                Assert.Equal("n3w-Pass", FindPrinter().GetLedmTreeObject<hpLedmSecurityDyn>().Password);
+                Assert.Equal("n3w-Pass", ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmSecurityDyn>().Password);
             }, "admin01");
         }
 
@@ -220,7 +205,7 @@ namespace EPrintSetup.Tests
                 change.StarterBlackCartridgeAvgYield = "700";
                 device.SetLedmTreeObject(change, HPLEDMDevice.SetType.Change);
 
-                dyn = FindPrinter().GetLedmTreeObject<hpLedmManufacturingConfigDyn>();
+                dyn = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmManufacturingConfigDyn>();
                 Assert.Equal("CNB8K99999", dyn.SerialNumber);
                 Assert.Equal("HP LaserJet Pro CP1025nw Color", dyn.MakeAndModel);
                 Assert.Equal("high", dyn.ControlPanelDisplayContrast);

@@ -1,5 +1,10 @@
 using System;
 using System.IO;
+using Com.HP.App.Device;
+using Com.HP.App.Device.DeviceSearch;
+using Com.HP.App.Device.HPHTTPProxy;
+using Com.HP.App.HPTools.Registry;
+using Com.HP.HPXML.DD.LEDMObjects;
 using HP.EPrint.Logging;
 using Xunit;
 
@@ -24,5 +29,34 @@ namespace EPrintSetup.Tests
 
         /// <summary>A file of the tests' own data.</summary>
         public static string TestData(string name) => Path.Combine(BinFolder, "data", "tests", name);
+
+        /// <summary>The printer at 127.0.0.1 as the utility finds it by address: a new device object that reads the printer afresh.</summary>
+        public static IHPDevice FindPrinter()
+        {
+            RegistryImpl registry = new RegistryImpl();
+            return new LocalDevices(DeviceLogger, registry, new DeviceInstanceList(DeviceLogger, registry)).GetDeviceByAddress("127.0.0.1");
+        }
+
+        /// <summary>An LEDM printer's discovery tree, as the tree objects' constructors take it for a set object.</summary>
+        public static hpLedmDiscoveryTree DiscoveryTree(HPLEDMDevice device)
+        {
+            return new hpLedmDiscoveryTree(device.HttpGetRequest(new HttpRequest("/DevMgmt/DiscoveryTree.xml")).ResponseData);
+        }
+
+        /// <summary>Runs the action with the folder (made when missing) as the working folder.</summary>
+        public static void InFolder(string folder, Action action)
+        {
+            string previous = Environment.CurrentDirectory;
+            Directory.CreateDirectory(folder);
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = previous;
+            }
+        }
     }
 }

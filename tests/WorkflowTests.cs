@@ -84,21 +84,6 @@ namespace EPrintSetup.Tests
             }
         }
 
-        private static void InFolder(string folder, Action action)
-        {
-            string previous = Environment.CurrentDirectory;
-            Directory.CreateDirectory(folder);
-            Environment.CurrentDirectory = folder;
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Environment.CurrentDirectory = previous;
-            }
-        }
-
         [Fact]
         public void FindDevices_RaisesTheSupportedPrintersOfTheSimulator_AndAnEmptyListWithoutPrinters()
         {
