@@ -1,7 +1,6 @@
 // Stand-in for HP's firmware server: HTTP on 127.0.0.1 serving the firmware list and the firmware images
 // as files from a folder.
 using System;
-using System.IO;
 
 namespace StandInPrinter
 {
@@ -34,13 +33,7 @@ namespace StandInPrinter
 
         private HttpResponseData Handle(HttpRequestData request)
         {
-            string file = Path.Combine(m_folder, Uri.UnescapeDataString(request.Path.Split('?')[0]).TrimStart('/'));
-            if (request.Method != "GET" || !File.Exists(file))
-            {
-                return HttpResponseData.Text(404, "Not Found", "");
-            }
-            string type = file.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) ? "text/xml" : "application/octet-stream";
-            return new HttpResponseData(200, "OK", type, File.ReadAllBytes(file));
+            return HttpServer.ServeFile(m_folder, request);
         }
     }
 }

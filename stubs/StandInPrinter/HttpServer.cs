@@ -148,6 +148,26 @@ namespace StandInPrinter
             }
         }
 
+        /// <summary>The file of a folder that a request path names (its query is not part of the file name).</summary>
+        public static string FileFor(string folder, string path)
+        {
+            return Path.Combine(folder, Uri.UnescapeDataString(path.Split('?')[0]).TrimStart('/').Replace('/', Path.DirectorySeparatorChar));
+        }
+
+        /// <summary>Answers a GET with the file of the folder that the request names.</summary>
+        public static HttpResponseData ServeFile(string folder, HttpRequestData request)
+        {
+            string file = FileFor(folder, request.Path);
+            if (request.Method != "GET" || !File.Exists(file))
+            {
+                return HttpResponseData.Text(404, "Not Found", "");
+            }
+            string extension = Path.GetExtension(file).ToLowerInvariant();
+            string type = extension == ".xml" || extension == ".hpx" ? "text/xml"
+                : extension == ".htm" || extension == "" ? "text/html" : "application/octet-stream";
+            return new HttpResponseData(200, "OK", type, File.ReadAllBytes(file));
+        }
+
         private static string GetHeader(HttpRequestData request, string name)
         {
             string value;

@@ -205,7 +205,7 @@ namespace StandInPrinter
                     return tree;
                 }
             }
-            string file = Path.Combine(m_treeFolder, key.TrimStart('/').Replace('/', Path.DirectorySeparatorChar));
+            string file = HttpServer.FileFor(m_treeFolder, key);
             return File.Exists(file) ? File.ReadAllText(file) : null;
         }
 

@@ -34,12 +34,7 @@ namespace StandInPrinter
 
         private HttpResponseData Handle(HttpRequestData request)
         {
-            string file = Path.Combine(m_pageFolder, request.Path.Split('?')[0].TrimStart('/').Replace('/', Path.DirectorySeparatorChar));
-            if (request.Method != "GET" || !File.Exists(file))
-            {
-                return HttpResponseData.Text(404, "Not Found", "");
-            }
-            return HttpResponseData.Text(200, "OK", File.ReadAllText(file), file.EndsWith(".hpx") ? "text/xml" : "text/html");
+            return HttpServer.ServeFile(m_pageFolder, request);
         }
 
         /// <summary>
