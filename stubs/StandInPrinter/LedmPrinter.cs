@@ -73,7 +73,7 @@ namespace StandInPrinter
             }
             if (request.Method == "PUT")
             {
-                if (m_password != null && !IsAuthorized(request))
+                if (!IsAuthorized(request))
                 {
                     return HttpResponseData.Text(401, "Unauthorized", "");
                 }
@@ -100,7 +100,7 @@ namespace StandInPrinter
         /// </summary>
         private HttpResponseData AddToList(HttpRequestData request, string key, string tree)
         {
-            if (m_password != null && !IsAuthorized(request))
+            if (!IsAuthorized(request))
             {
                 return HttpResponseData.Text(401, "Unauthorized", "");
             }
@@ -134,7 +134,7 @@ namespace StandInPrinter
             {
                 return HttpResponseData.Text(405, "Method Not Allowed", "");
             }
-            if (m_password != null && !IsAuthorized(request))
+            if (!IsAuthorized(request))
             {
                 return HttpResponseData.Text(401, "Unauthorized", "");
             }
@@ -209,8 +209,13 @@ namespace StandInPrinter
             return File.Exists(file) ? File.ReadAllText(file) : null;
         }
 
+        /// <summary>A change is authorized when the printer has no password, or the request's Basic authorization carries it.</summary>
         private bool IsAuthorized(HttpRequestData request)
         {
+            if (m_password == null)
+            {
+                return true;
+            }
             string authorization;
             if (!request.Headers.TryGetValue("Authorization", out authorization) || !authorization.StartsWith("Basic "))
             {
