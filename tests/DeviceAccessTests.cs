@@ -37,9 +37,9 @@ namespace EPrintSetup.Tests
             {
                 HttpResponse tree = communication.HttpGetRequest(new HttpRequest(ProductConfigTree));
                 Assert.Equal("200", tree.ResponseCode);
-                Assert.Contains("<dd:CompanyContact>Front desk</dd:CompanyContact>", tree.ResponseStringData);
+                Assert.Contains("<dd:CompanyContact>Empfang Süd</dd:CompanyContact>", tree.ResponseStringData);
 
-                string change = tree.ResponseStringData.Replace("Front desk", "Print room");
+                string change = tree.ResponseStringData.Replace("Empfang Süd", "Print room");
                 HttpRequest put = new HttpRequest(ProductConfigTree, change, HttpRequest.MethodFilter.Put) { Password = "wrong" };
                 Assert.Equal("401", communication.HttpPutRequest(put).ResponseCode);
 

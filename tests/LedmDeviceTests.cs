@@ -78,7 +78,7 @@ namespace EPrintSetup.Tests
                 Assert.True(device.IsDevicePasswordSet);
                 Assert.False(device.TryDevicePassword("wrong"));
                 Assert.True(device.TryDevicePassword(Password));
-                Assert.Equal("Front desk", FindPrinter().GetDeviceData<ProductConfiguration>().ContactPerson);
+                Assert.Equal("Empfang Süd", FindPrinter().GetDeviceData<ProductConfiguration>().ContactPerson);
             });
             WithPrinter("ledm-plain", null, device => Assert.False(device.IsDevicePasswordSet));
         }
@@ -113,7 +113,7 @@ namespace EPrintSetup.Tests
                 Assert.Equal((ushort)3128, proxy.ProxyConfigPort);
                 Assert.Equal(new[] { "proxy.office.example" }, proxy.ProxyConfigResourceUris);
                 Assert.False(device.GetDeviceData<ePrintConfiguration>().AdminEmailServiceEnabled);
-                Assert.Equal("Front desk", device.GetDeviceData<ProductConfiguration>().ContactPerson);
+                Assert.Equal("Empfang Süd", device.GetDeviceData<ProductConfiguration>().ContactPerson);
 
                 device.DevicePassword = Password;
                 device.SetDeviceData(new ProxyConfiguration { ProxyConfigEnabled = true, ProxyConfigPort = 8080, ProxyConfigUserName = "eprint" });

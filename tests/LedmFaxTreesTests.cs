@@ -79,7 +79,7 @@ namespace EPrintSetup.Tests
         }
 
         [Fact]
-        public void FaxPhoneBook_ListAddUpdateAndRemoveEntries()
+        public void FaxPhoneBook_ListAddUpdateAndRemoveEntries_TheWholeBookAtOnce()
         {
             WithFaxPrinter((device, discovery) =>
             {
@@ -112,6 +112,13 @@ namespace EPrintSetup.Tests
                 Assert.Equal(new[] { "2 Legal 555 0133", "3 Offices ", "4 Sales 555 0144" },
                     book.FaxPhoneBookEntries.Select(e => e.IDNumber + " " + e.Name + " " + e.PhoneNumber));
                 Assert.False(book.DoesFaxPhonebookEntryExist(1));
+
+                // The whole phone book at once.
+                book.UpdateFaxPhoneBook(new[] { new PhoneBookEntry(5, "Support", "555 0155"), new PhoneBookEntry(6, "Everyone", new[] { 2, 5 }) });
+                device.SetLedmTreeObject(book, HPLEDMDevice.SetType.Change);
+                book = device.GetLedmTreeObject<hpLedmFaxPhoneBookDyn>();
+                Assert.Equal(new[] { "5 Support 555 0155", "6 Everyone " }, book.FaxPhoneBookEntries.Select(e => e.IDNumber + " " + e.Name + " " + e.PhoneNumber));
+                Assert.Equal(new[] { 2, 5 }, book.GetFaxPhoneBookEntry(6).GroupEntries);
             });
         }
 

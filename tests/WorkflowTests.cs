@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using Com.HP.App.Device;
 using Com.HP.App.Device.DeviceSearch;
+using Com.HP.App.Device.DeviceSettings;
 using Com.HP.App.HPTools.Registry;
 using HP.EPrint;
 using HP.EPrint.FirmwareDownload;
@@ -26,7 +27,10 @@ namespace EPrintSetup.Tests
     {
         private const string UpdatedEPrintUrl = "https://eprint.vendor.example/optin/CN0XY9Z8W7";
 
-        /// <summary>AppStart's registrations, minus the GUI; the firmware list at the stand-in, the updater's waits short.</summary>
+        /// <summary>
+        /// AppStart's registrations, minus the GUI; the firmware list at the stand-in, the updater's waits short (the
+        /// stand-in printer's reboot of 1 s is over before the first reconnect).
+        /// </summary>
         private static IEPrintApp NewEPrintApp()
         {
             var appConfig = new EPrintAppConfig() { FirmwareListAddress = $"http://127.0.0.1:{FirmwareServer.DefaultPort}/FirmwareList.xml" };
@@ -45,7 +49,7 @@ namespace EPrintSetup.Tests
             diContainer.RegisterType(typeof(IRegistry), typeof(RegistryImpl), true);
 
             IFirmwareUpdater updater = diContainer.Resolve<IFirmwareUpdater>();
-            updater.TimeStartRetryAfterSendSec = 1;
+            updater.TimeStartRetryAfterSendSec = 3;
             updater.TimeReconnectRetryIntervalSec = 1;
             diContainer.RegisterInstance(typeof(IFirmwareUpdater), updater);
             return diContainer.Resolve<IEPrintApp>();
@@ -108,7 +112,7 @@ namespace EPrintSetup.Tests
         }
 
         [Fact]
-        public void SelectIPAddress_OnACapablePrinter_TurnsWebServicesOnAndLaunchesItsEPrintPage_NoPrinterFails()
+        public void SelectIPAddress_OnACapablePrinter_TurnsWebServicesOnAndLaunchesItsEPrintPage_AWsPrintersPageIsAbsolute_NoPrinterFails()
         {
             IEPrintApp app = NewEPrintApp();
             Events events = new Events(app);
@@ -118,6 +122,14 @@ namespace EPrintSetup.Tests
                 Assert.Equal(UpdatedEPrintUrl, events.Next<string>("EWSLaunchStart"));
                 string config = new WebClient().DownloadString($"http://127.0.0.1:{LedmPrinter.HttpPort}/ePrint/ePrintConfigDyn.xml");
                 Assert.Equal(2, Regex.Matches(config, "<ep:EmailService>enabled</ep:EmailService>").Count);
+            }
+
+            using (Program.Start(new[] { "--ws", PrinterData("ws") }))
+            {
+                app.SelectIPAddress("127.0.0.1");
+                string page = events.Next<string>("EWSLaunchStart");
+                Assert.Equal("https://127.0.0.1/hp/device/WebServices/Index", page);
+                Assert.True(new WebLauncher(FileLogger).CanConnectToSite(page));
             }
 
             app.SelectIPAddress("127.0.0.1");
@@ -146,6 +158,7 @@ namespace EPrintSetup.Tests
                 Assert.Equal("DeviceIsPasswordProtected", events.Next());
                 app.SetPassword("s3cret");
                 Assert.Equal(UpdatedEPrintUrl, events.Next<string>("EWSLaunchStart"));
+                Assert.Equal("Example Ltd", FindPrinter().GetDeviceData<ProductConfiguration>().CompanyName);
             }
         }
 
@@ -154,7 +167,7 @@ namespace EPrintSetup.Tests
         {
             IEPrintApp app = NewEPrintApp();
             Events events = new Events(app);
-            string[] args = { "--ledm", PrinterData("ledm-old"), "--ledm-after-update", PrinterData("ledm-updated"), "--reboot-seconds", "3" };
+            string[] args = { "--ledm", PrinterData("ledm-old"), "--ledm-after-update", PrinterData("ledm-updated"), "--reboot-seconds", "1" };
             using (StandIns standIns = Program.Start(args.Concat(new[] { "--firmware", PrinterData("firmware") }).ToArray()))
             {
                 app.SelectIPAddress("127.0.0.1");

@@ -79,8 +79,8 @@ namespace StandInPrinter
                 }
                 XDocument document = XDocument.Parse(tree);
                 XElement body = XDocument.Parse(request.BodyText).Root;
-                ReplaceLists(document.Root, body);
-                Merge(document.Root, body);
+                // A PUT of a part of the tree (the whole fax phone book) changes that part.
+                Merge(document.Root.DescendantsAndSelf(body.Name).FirstOrDefault() ?? document.Root, body);
                 lock (m_changedTrees)
                 {
                     m_changedTrees[key] = document.ToString();
@@ -179,22 +179,6 @@ namespace StandInPrinter
             }
         }
 
-        /// <summary>
-        /// A PUT that carries several elements of a list of the tree (elements repeated under its root, as the
-        /// blocked fax numbers) carries the whole list: the list is replaced by them. A PUT of one entry (a
-        /// cartridge's threshold) changes that entry.
-        /// </summary>
-        private static void ReplaceLists(XElement target, XElement source)
-        {
-            foreach (XName name in source.Elements().Select(e => e.Name).Distinct())
-            {
-                if (target.Elements(name).Count() > 1 && source.Elements(name).Count() > 1)
-                {
-                    target.Elements(name).Remove();
-                }
-            }
-        }
-
         private string ReadTree(string key)
         {
             lock (m_changedTrees)
@@ -226,8 +210,10 @@ namespace StandInPrinter
         }
 
         /// <summary>
-        /// Writes the elements of a PUT into the tree: each element replaces the value of the element of the same
-        /// name and position (in a list, of the same key), or is added where the tree has none.
+        /// Writes the elements of a PUT into the tree, changing only the values it carries: each element replaces the
+        /// value of the element of the same name and position (in a list, of the same key), or is added where the
+        /// tree has none; an empty element leaves the elements below it as they are. A list that holds nothing but
+        /// its entries (the blocked fax numbers, the fax phone book) comes whole in a PUT and is replaced by it.
         /// </summary>
         private static void Merge(XElement target, XElement source)
         {
@@ -237,7 +223,16 @@ namespace StandInPrinter
             }
             if (!source.HasElements)
             {
-                target.Value = source.Value;
+                if (!target.HasElements)
+                {
+                    target.Value = source.Value;
+                }
+                return;
+            }
+            List<XName> names = target.Elements().Select(e => e.Name).Distinct().ToList();
+            if (target.Elements().Count() > 1 && names.Count == 1 && source.Elements().All(e => e.Name == names[0]))
+            {
+                target.ReplaceNodes(source.Elements());
                 return;
             }
             foreach (IGrouping<XName, XElement> group in source.Elements().GroupBy(e => e.Name))

@@ -84,7 +84,7 @@ namespace HP.EPrint
             {
                 this.m_deviceListInfo = (DeviceListInfo) new XmlSerializer(typeof(DeviceListInfo)).Deserialize(stream);
             }
-            this.m_updater.UpdateComplete += (s, e) => this.CheckDevice(this.DeviceCommunicationFailureAfterUpdate, nameof(DeviceCommunicationFailureAfterUpdate));
+            this.m_updater.UpdateComplete += (s, e) => this.ReopenEWS();
             this.m_updater.UpdateFailure += (s, e) => this.Raise(this.DeviceUpdateFailure, nameof(DeviceUpdateFailure));
         }
         #endregion
@@ -159,22 +159,23 @@ namespace HP.EPrint
             this.UpdateDevice();
         }
 
-        /// <summary>Repeats the ePrint check after an update: on the printer at the address, or the selected one when null.</summary>
+        /// <summary>
+        /// Repeats the ePrint check after an update: on the printer at the address, or the selected one when null, read
+        /// afresh (its firmware, and with it its trees, may have changed).
+        /// </summary>
         public void EWSLaunchRetry(string ipAddress)
         {
-            if (ipAddress != null)
+            ipAddress = ipAddress ?? this.m_device.Address;
+            try
             {
-                try
-                {
-                    this.m_device = this.m_localDevices.GetDeviceByAddress(ipAddress);
-                    this.m_passwordGiven = false;
-                }
-                catch (Exception exception)
-                {
-                    this.m_logger.LogEx(exception, $"No printer answers at [{ipAddress}].");
-                    this.Raise(this.DeviceCommunicationFailureAfterUpdate, nameof(DeviceCommunicationFailureAfterUpdate));
-                    return;
-                }
+                this.m_device = this.m_localDevices.GetDeviceByAddress(ipAddress);
+                this.m_passwordGiven = false;
+            }
+            catch (Exception exception)
+            {
+                this.m_logger.LogEx(exception, $"No printer answers at [{ipAddress}].");
+                this.Raise(this.DeviceCommunicationFailureAfterUpdate, nameof(DeviceCommunicationFailureAfterUpdate));
+                return;
             }
             this.CheckDevice(this.DeviceCommunicationFailureAfterUpdate, nameof(DeviceCommunicationFailureAfterUpdate));
         }
@@ -219,6 +220,11 @@ namespace HP.EPrint
                     }
                     this.m_device.EnableWSOptIn();
                     string url = this.m_device.ePrintOptInUrl;
+                    if (url != null && !Uri.IsWellFormedUriString(url, UriKind.Absolute))
+                    {
+                        // A WS* printer's link is relative to the page it came from, its tab_info.hpx.
+                        url = new Uri(new UriBuilder("https", this.m_device.Address, -1, "hp/device/tab_info.hpx").Uri, url).ToString();
+                    }
                     this.m_logger.Log($"Raised EWSLaunchStart [{url}].");
                     this.EWSLaunchStart?.Invoke(this, new EventArgs<string>(url));
                 }

@@ -173,7 +173,7 @@ namespace Com.HP.App.Device.HPHTTPProxy
                 }
                 else
                 {
-                    AddHeader("CONTENT-LENGTH", Body.Length.ToString());
+                    AddHeader("CONTENT-LENGTH", Encoding.UTF8.GetByteCount(Body).ToString());
                 }
             }
             else

@@ -230,13 +230,13 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 
         public void UpdateFaxPhoneBook(FaxPhoneBookSettings[] phoneBookSettings)
         {
-            XmlTreeObject = Activator.CreateInstance(typeof(Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook.FaxPhoneBookEntry));
+            XmlTreeObject = Activator.CreateInstance(typeof(Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook.FaxPhoneBook));
 
             switch (TreeTypeVersion.Version)
             {
                 case LEDMVersion.V1:
                     _faxPhoneBookObj =
-                        new FaxPhoneBookDynHelper1((Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook.FaxPhoneBookEntry)XmlTreeObject, _discoveryTree);
+                        new FaxPhoneBookDynHelper1((Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook.FaxPhoneBook)XmlTreeObject, _discoveryTree);
                     break;
             }
 

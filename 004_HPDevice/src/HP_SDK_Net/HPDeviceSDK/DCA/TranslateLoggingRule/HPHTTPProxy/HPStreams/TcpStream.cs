@@ -24,7 +24,12 @@ namespace Com.HP.App.Device.HPHTTPProxy.HPStreams
         public TcpStream(string host, int port, int timeout)
         {
             m_tcpClient = new TcpClient();
-            if (!m_tcpClient.ConnectAsync(host, port).Wait(timeout))
+            if (timeout < 0)
+            {
+                // No limit: a plain connect, which fails at once where no route leads (Mono's ConnectAsync may never end there).
+                m_tcpClient.Connect(host, port);
+            }
+            else if (!m_tcpClient.ConnectAsync(host, port).Wait(timeout))
             {
                 m_tcpClient.Close();
                 throw new IOException(string.Format("Timed out connecting to {0}:{1}", host, port));
