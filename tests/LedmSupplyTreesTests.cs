@@ -38,8 +38,9 @@ namespace EPrintSetup.Tests
             {
                 hpLedmConsumableConfigCap cap = device.GetLedmTreeObject<hpLedmConsumableConfigCap>();
                 Assert.Equal(2, cap.NumOfConsumableTypesWithDifferentSupportOptions);
-                Assert.Equal(new[] { ConsumableLabelCodes.K, ConsumableLabelCodes.C }, cap.ConsumableLabelCodeSupport);
-                Assert.Equal(new[] { ConsumableState.ok, ConsumableState.low }, cap.ConsumableStateSupport(ConsumableLabelCodes.C));
+                Assert.Equal(new[] { ConsumableLabelCodes.K, ConsumableLabelCodes.C, ConsumableLabelCodes.M, ConsumableLabelCodes.Y }, cap.ConsumableLabelCodeSupport);
+                Assert.Equal(new[] { ConsumableState.ok, ConsumableState.low, ConsumableState.veryLow, ConsumableState.@out, ConsumableState.missing },
+                    cap.ConsumableStateSupport(ConsumableLabelCodes.Y));
                 Assert.Equal(new[] { ConsumableTypeEnum.imageDrum }, cap.ConsumableTypeEnumSupport(ConsumableLabelCodes.CMYK));
                 Assert.Equal("100", cap.ConsumablePercentageLevelRemainingRange(ConsumableLabelCodes.K)["max"]);
                 Assert.Equal(12, cap.ProductNumberStringLength(ConsumableLabelCodes.CMYK));
@@ -49,6 +50,11 @@ namespace EPrintSetup.Tests
                 Assert.Equal(62m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.K));
                 Assert.Equal(8m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.C));
                 Assert.Equal(ConsumableState.low, dyn.ConsumableState(ConsumableLabelCodes.C));
+                Assert.Equal(3m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.M));
+                Assert.Equal(ConsumableState.veryLow, dyn.ConsumableState(ConsumableLabelCodes.M));
+                Assert.Equal(45m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.Y));
+                Assert.Equal(ConsumableState.ok, dyn.ConsumableState(ConsumableLabelCodes.Y));
+                Assert.Equal("CE312A", dyn.ProductNumber(ConsumableLabelCodes.Y));
                 Assert.Equal(BrandOptions.HP, dyn.Brand(ConsumableLabelCodes.K));
                 Assert.False(dyn.BrandSpecified(ConsumableLabelCodes.C));
                 Assert.Equal("CE311A", dyn.ProductNumber(ConsumableLabelCodes.C));

@@ -14,7 +14,29 @@ namespace Com.HP.HPXML.DD
         /// <remarks/>
         C,
         /// <remarks/>
+        M,
+        /// <remarks/>
+        Y,
+        /// <remarks/>
+        CMY,
+        /// <remarks/>
         CMYK,
+        /// <remarks/>
+        KCMY,
+        /// <remarks/>
+        PK,
+        /// <remarks/>
+        MK,
+        /// <remarks/>
+        LC,
+        /// <remarks/>
+        LM,
+        /// <remarks/>
+        LG,
+        /// <remarks/>
+        KY,
+        /// <remarks/>
+        MC,
     }
 
     /// <remarks/>
@@ -24,6 +46,10 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         HP,
+        /// <remarks/>
+        nonHP,
+        /// <remarks/>
+        unknown,
     }
 
     /// <remarks/>
@@ -35,6 +61,18 @@ namespace Com.HP.HPXML.DD
         ok,
         /// <remarks/>
         low,
+        /// <remarks/>
+        veryLow,
+        /// <remarks/>
+        @out,
+        /// <remarks/>
+        missing,
+        /// <remarks/>
+        incompatible,
+        /// <remarks/>
+        failed,
+        /// <remarks/>
+        unknown,
     }
 
     /// <remarks/>
@@ -44,6 +82,12 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         unknown,
+        /// <remarks/>
+        reliable,
+        /// <remarks/>
+        unreliable,
+        /// <remarks/>
+        estimated,
     }
 
     /// <remarks/>
@@ -54,7 +98,23 @@ namespace Com.HP.HPXML.DD
         /// <remarks/>
         toner,
         /// <remarks/>
+        tonerCartridge,
+        /// <remarks/>
+        ink,
+        /// <remarks/>
+        inkCartridge,
+        /// <remarks/>
+        printhead,
+        /// <remarks/>
         imageDrum,
+        /// <remarks/>
+        fuser,
+        /// <remarks/>
+        transferKit,
+        /// <remarks/>
+        maintenanceKit,
+        /// <remarks/>
+        documentFeederKit,
     }
 
     /// <remarks/>
@@ -64,6 +124,12 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         standard,
+        /// <remarks/>
+        setup,
+        /// <remarks/>
+        XL,
+        /// <remarks/>
+        XXL,
     }
 
     /// <remarks/>
@@ -73,6 +139,12 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         office,
+        /// <remarks/>
+        home,
+        /// <remarks/>
+        photo,
+        /// <remarks/>
+        business,
     }
 
     /// <remarks/>
@@ -82,6 +154,8 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         upgradable,
+        /// <remarks/>
+        notUpgradable,
     }
 
     /// <remarks/>
@@ -91,6 +165,12 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         standard,
+        /// <remarks/>
+        setup,
+        /// <remarks/>
+        highCapacity,
+        /// <remarks/>
+        extraHighCapacity,
     }
 
     /// <remarks/>
@@ -100,6 +180,8 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         standard,
+        /// <remarks/>
+        setup,
     }
 
     /// <remarks/>
@@ -109,6 +191,12 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         percent,
+        /// <remarks/>
+        gauge,
+        /// <remarks/>
+        pages,
+        /// <remarks/>
+        none,
     }
 
     /// <remarks/>
@@ -118,6 +206,10 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         percentRemaining,
+        /// <remarks/>
+        pagesRemaining,
+        /// <remarks/>
+        daysRemaining,
     }
 
     /// <remarks/>
@@ -127,6 +219,10 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         customerReplaceable,
+        /// <remarks/>
+        serviceReplaceable,
+        /// <remarks/>
+        notReplaceable,
     }
 
     /// <remarks/>

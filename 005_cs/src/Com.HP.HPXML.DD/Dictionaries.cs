@@ -22,6 +22,10 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         readOnly,
+        /// <remarks/>
+        readWrite,
+        /// <remarks/>
+        writeOnly,
     }
 
     /// <remarks/>
@@ -42,6 +46,8 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         off,
+        /// <remarks/>
+        on,
     }
 
     /// <remarks/>
@@ -51,6 +57,8 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         off,
+        /// <remarks/>
+        on,
     }
 
     /// <remarks/>
@@ -60,6 +68,24 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         never,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("15minutes")]
+        Item15minutes,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("30minutes")]
+        Item30minutes,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1hour")]
+        Item1hour,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2hours")]
+        Item2hours,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("4hours")]
+        Item4hours,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("8hours")]
+        Item8hours,
     }
 
     /// <remarks/>
@@ -69,6 +95,8 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         longEdge,
+        /// <remarks/>
+        shortEdge,
     }
 
     /// <remarks/>
@@ -78,6 +106,14 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         Unknown,
+        /// <remarks/>
+        Off,
+        /// <remarks/>
+        Soft,
+        /// <remarks/>
+        Medium,
+        /// <remarks/>
+        Loud,
     }
 
     /// <remarks/>
@@ -87,6 +123,14 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         formatter,
+        /// <remarks/>
+        engine,
+        /// <remarks/>
+        scanner,
+        /// <remarks/>
+        fax,
+        /// <remarks/>
+        controlPanel,
     }
 
     /// <remarks/>
@@ -96,6 +140,16 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         RAM,
+        /// <remarks/>
+        ROM,
+        /// <remarks/>
+        Flash,
+        /// <remarks/>
+        NVRAM,
+        /// <remarks/>
+        EEPROM,
+        /// <remarks/>
+        HardDisk,
     }
 
     /// <remarks/>
@@ -254,6 +308,18 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         manual,
+        /// <remarks/>
+        bootp,
+        /// <remarks/>
+        dhcp,
+        /// <remarks/>
+        autoIP,
+        /// <remarks/>
+        @default,
+        /// <remarks/>
+        dhcpv6,
+        /// <remarks/>
+        stateless,
     }
 
     /// <remarks/>

@@ -243,6 +243,26 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Manufacturing
     {
         /// <remarks/>
         select,
+        /// <remarks/>
+        back,
+        /// <remarks/>
+        cancel,
+        /// <remarks/>
+        home,
+        /// <remarks/>
+        help,
+        /// <remarks/>
+        menu,
+        /// <remarks/>
+        leftArrow,
+        /// <remarks/>
+        rightArrow,
+        /// <remarks/>
+        upArrow,
+        /// <remarks/>
+        downArrow,
+        /// <remarks/>
+        power,
     }
 
     /// <remarks/>
@@ -253,7 +273,13 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Manufacturing
         /// <remarks/>
         medium,
         /// <remarks/>
+        lowest,
+        /// <remarks/>
+        low,
+        /// <remarks/>
         high,
+        /// <remarks/>
+        highest,
     }
 
     /// <remarks/>
@@ -296,6 +322,14 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Manufacturing
         tray1,
         /// <remarks/>
         tray2,
+        /// <remarks/>
+        tray3,
+        /// <remarks/>
+        tray4,
+        /// <remarks/>
+        tray5,
+        /// <remarks/>
+        manualFeed,
     }
 
     /// <remarks/>
@@ -307,6 +341,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Manufacturing
         loaded,
         /// <remarks/>
         empty,
+        /// <remarks/>
+        low,
+        /// <remarks/>
+        open,
+        /// <remarks/>
+        missing,
     }
 
     /// <remarks/>
