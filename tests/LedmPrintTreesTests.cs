@@ -152,22 +152,26 @@ namespace EPrintSetup.Tests
             WithPrinter(device =>
             {
                 hpLedmMediaHandlingCap cap = device.GetLedmTreeObject<hpLedmMediaHandlingCap>();
-                Assert.Equal(new[] { "Tray1", "Tray2" }, cap.GetInputTrayNames());
+                Assert.Equal(new[] { "Tray1", "Tray2", "Tray3" }, cap.GetInputTrayNames());
                 Assert.Equal("250", cap.GetMaxCapacity("Tray2"));
                 Assert.Equal(new[] { "na_letter_8.5x11in", "na_legal_8.5x14in" }, cap.GetMediaSizeNameSupport("Tray2"));
                 Assert.Equal(new[] { MediaHandling.TrayState.ready, MediaHandling.TrayState.empty }, cap.GetTrayStateSupport("Tray1"));
+                Assert.Equal(new[] { MediaHandling.TrayState.ready, MediaHandling.TrayState.empty, MediaHandling.TrayState.open }, cap.GetTrayStateSupport("Tray3"));
                 Assert.Equal(new[] { MediaHandling.HPOutputBinWKV.StandardBin }, cap.HPOutputBinSupport);
-                Assert.Equal("2", cap.NumOfInputTraysRange["max"]);
+                Assert.Equal("3", cap.NumOfInputTraysRange["max"]);
 
                 hpLedmMediaHandlingDyn trays = device.GetLedmTreeObject<hpLedmMediaHandlingDyn>();
-                Assert.Equal(2, trays.NumOfInputTrays);
+                Assert.Equal(3, trays.NumOfInputTrays);
                 Assert.Equal(1, trays.NumOfOutputBins);
                 Assert.Equal(MediaHandling.InputBin.Tray1, trays.DefaultInputTray);
                 Assert.NotNull(trays.GetOutputBin("StandardBin"));
                 Assert.Equal(MediaHandling.TrayState.ready, trays.GetTrayState("Tray1"));
                 Assert.Equal(MediaHandling.TrayState.empty, trays.GetTrayState("Tray2"));
+                Assert.Equal(MediaHandling.TrayState.open, trays.GetTrayState("Tray3"));
                 Assert.Equal("stationery", trays.GetMediaType("Tray1"));
                 Assert.Null(trays.GetMediaType("Tray2"));
+                Assert.Equal("iso_a4_210x297mm", trays.GetMediaSizeName("Tray3"));
+                Assert.Equal("stationery", trays.GetMediaType("Tray3"));
                 Assert.False(trays.IsPlexSupported("Tray1"));
 
                 trays.SetMediaSizeName("iso_a4_210x297mm", MediaHandling.InputBin.Tray2);
@@ -179,6 +183,7 @@ namespace EPrintSetup.Tests
                 Assert.Equal("photographic", trays.GetMediaType("Tray2"));
                 Assert.Equal("na_letter_8.5x11in", trays.GetMediaSizeName("Tray1"));
                 Assert.Equal(MediaHandling.TrayState.empty, trays.GetTrayState("Tray2"));
+                Assert.Equal(MediaHandling.TrayState.open, trays.GetTrayState("Tray3"));
             });
         }
     }

@@ -42,6 +42,8 @@ namespace Com.HP.HPXML.DD
         auto,
         /// <remarks/>
         off,
+        /// <remarks/>
+        on,
     }
 
     /// <remarks/>
@@ -51,6 +53,14 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         @internal,
+        /// <remarks/>
+        soft,
+        /// <remarks/>
+        card,
+        /// <remarks/>
+        dimm,
+        /// <remarks/>
+        usb,
     }
 
     /// <remarks/>
@@ -60,6 +70,12 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         black,
+        /// <remarks/>
+        cyan,
+        /// <remarks/>
+        magenta,
+        /// <remarks/>
+        yellow,
     }
 
     /// <remarks/>
@@ -69,6 +85,12 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         highlight,
+        /// <remarks/>
+        midtone,
+        /// <remarks/>
+        shadow,
+        /// <remarks/>
+        contrast,
     }
 
     /// <remarks/>
@@ -78,6 +100,18 @@ namespace Com.HP.HPXML.DD
     {
         /// <remarks/>
         normal,
+        /// <remarks/>
+        lightest,
+        /// <remarks/>
+        lighter,
+        /// <remarks/>
+        light,
+        /// <remarks/>
+        dark,
+        /// <remarks/>
+        darker,
+        /// <remarks/>
+        darkest,
     }
 
     /// <remarks/>
@@ -89,5 +123,9 @@ namespace Com.HP.HPXML.DD
         off,
         /// <remarks/>
         medium,
+        /// <remarks/>
+        light,
+        /// <remarks/>
+        dark,
     }
 }

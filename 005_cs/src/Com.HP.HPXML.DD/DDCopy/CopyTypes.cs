@@ -15,6 +15,14 @@ namespace Com.HP.HPXML.DD.DDCopy
         fitToPage,
         /// <remarks/>
         custom,
+        /// <remarks/>
+        fullPage,
+        /// <remarks/>
+        legalToLetter,
+        /// <remarks/>
+        a4ToLetter,
+        /// <remarks/>
+        letterToA4,
     }
 
     /// <remarks/>

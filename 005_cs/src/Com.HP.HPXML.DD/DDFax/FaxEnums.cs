@@ -20,6 +20,24 @@ namespace Com.HP.HPXML.DD.DDFax
         ok,
         /// <remarks/>
         busy,
+        /// <remarks/>
+        noAnswer,
+        /// <remarks/>
+        noDialTone,
+        /// <remarks/>
+        noFax,
+        /// <remarks/>
+        communicationError,
+        /// <remarks/>
+        canceled,
+        /// <remarks/>
+        memoryFull,
+        /// <remarks/>
+        documentJam,
+        /// <remarks/>
+        blocked,
+        /// <remarks/>
+        error,
     }
 
     /// <remarks/>

@@ -12,6 +12,15 @@ namespace Com.HP.HPXML.DD.DDWifi
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("802.11g")]
         IEEE80211g,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("802.11a")]
+        IEEE80211a,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("802.11b")]
+        IEEE80211b,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("802.11n")]
+        IEEE80211n,
     }
 
     /// <remarks/>
@@ -22,6 +31,9 @@ namespace Com.HP.HPXML.DD.DDWifi
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("64")]
         Item64,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("128")]
+        Item128,
     }
 
     /// <remarks/>
@@ -32,6 +44,15 @@ namespace Com.HP.HPXML.DD.DDWifi
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("1")]
         Item1,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
     }
 
     /// <remarks/>
@@ -41,6 +62,10 @@ namespace Com.HP.HPXML.DD.DDWifi
     {
         /// <remarks/>
         aes,
+        /// <remarks/>
+        tkip,
+        /// <remarks/>
+        auto,
     }
 
     /// <remarks/>

@@ -287,6 +287,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Eventing
     {
         /// <remarks/>
         HTTP,
+        /// <remarks/>
+        USBRaw,
     }
 
     /// <remarks/>

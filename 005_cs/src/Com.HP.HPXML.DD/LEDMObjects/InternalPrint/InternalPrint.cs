@@ -83,5 +83,25 @@ namespace Com.HP.HPXML.DD.LEDMObjects.InternalPrint
         demoPage,
         /// <remarks/>
         networkConfigurationPage,
+        /// <remarks/>
+        suppliesStatusPage,
+        /// <remarks/>
+        usagePage,
+        /// <remarks/>
+        eventLogPage,
+        /// <remarks/>
+        pclFontListPage,
+        /// <remarks/>
+        psFontListPage,
+        /// <remarks/>
+        printQualityPage,
+        /// <remarks/>
+        diagnosticsPage,
+        /// <remarks/>
+        cleaningPage,
+        /// <remarks/>
+        alignmentPage,
+        /// <remarks/>
+        wirelessNetworkTestPage,
     }
 }

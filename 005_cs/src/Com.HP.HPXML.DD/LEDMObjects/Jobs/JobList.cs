@@ -114,5 +114,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Jobs
         Processing,
         /// <remarks/>
         Completed,
+        /// <remarks/>
+        Pending,
+        /// <remarks/>
+        Canceled,
     }
 }

@@ -555,6 +555,26 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media
         normal,
         /// <remarks/>
         heavy,
+        /// <remarks/>
+        light,
+        /// <remarks/>
+        extraHeavy,
+        /// <remarks/>
+        glossy,
+        /// <remarks/>
+        heavyGlossy,
+        /// <remarks/>
+        extraHeavyGlossy,
+        /// <remarks/>
+        cardGlossy,
+        /// <remarks/>
+        transparency,
+        /// <remarks/>
+        label,
+        /// <remarks/>
+        envelope,
+        /// <remarks/>
+        rough,
     }
 
     /// <remarks/>
@@ -566,6 +586,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media
         normal,
         /// <remarks/>
         high,
+        /// <remarks/>
+        low,
     }
 
     /// <remarks/>
@@ -577,6 +599,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media
         normal,
         /// <remarks/>
         high,
+        /// <remarks/>
+        low,
     }
 
     /// <remarks/>
@@ -588,6 +612,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media
         normal,
         /// <remarks/>
         high,
+        /// <remarks/>
+        low,
     }
 
     /// <remarks/>
@@ -610,6 +636,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media
         normal,
         /// <remarks/>
         high,
+        /// <remarks/>
+        low,
     }
 
     /// <remarks/>

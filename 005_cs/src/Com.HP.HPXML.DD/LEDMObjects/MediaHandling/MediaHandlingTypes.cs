@@ -13,6 +13,22 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
         Tray1,
         /// <remarks/>
         Tray2,
+        /// <remarks/>
+        Tray3,
+        /// <remarks/>
+        Tray4,
+        /// <remarks/>
+        Tray5,
+        /// <remarks/>
+        Tray6,
+        /// <remarks/>
+        ManualFeed,
+        /// <remarks/>
+        PhotoTray,
+        /// <remarks/>
+        EnvelopeFeeder,
+        /// <remarks/>
+        Auto,
     }
 
     /// <remarks/>
@@ -22,6 +38,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         builtIn,
+        /// <remarks/>
+        accessory,
     }
 
     /// <remarks/>
@@ -31,6 +49,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         sheetFeed,
+        /// <remarks/>
+        rollFeed,
+        /// <remarks/>
+        envelopeFeed,
     }
 
     /// <remarks/>
@@ -40,6 +62,16 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         front,
+        /// <remarks/>
+        rear,
+        /// <remarks/>
+        top,
+        /// <remarks/>
+        bottom,
+        /// <remarks/>
+        left,
+        /// <remarks/>
+        right,
     }
 
     /// <remarks/>
@@ -49,6 +81,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         portrait,
+        /// <remarks/>
+        landscape,
+        /// <remarks/>
+        reversePortrait,
+        /// <remarks/>
+        reverseLandscape,
     }
 
     /// <remarks/>
@@ -58,6 +96,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         simplex,
+        /// <remarks/>
+        duplex,
     }
 
     /// <remarks/>
@@ -69,6 +109,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
         ready,
         /// <remarks/>
         empty,
+        /// <remarks/>
+        open,
+        /// <remarks/>
+        missing,
+        /// <remarks/>
+        low,
     }
 
     /// <remarks/>
@@ -78,6 +124,16 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         standard,
+        /// <remarks/>
+        multipurpose,
+        /// <remarks/>
+        manual,
+        /// <remarks/>
+        photo,
+        /// <remarks/>
+        envelope,
+        /// <remarks/>
+        highCapacity,
     }
 
     /// <remarks/>
@@ -87,6 +143,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         wait,
+        /// <remarks/>
+        cancel,
+        /// <remarks/>
+        @override,
     }
 
     /// <remarks/>
@@ -96,6 +156,14 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         StandardBin,
+        /// <remarks/>
+        RearBin,
+        /// <remarks/>
+        FaceUpBin,
+        /// <remarks/>
+        Stacker,
+        /// <remarks/>
+        Stapler,
     }
 
     /// <remarks/>
@@ -105,5 +173,15 @@ namespace Com.HP.HPXML.DD.LEDMObjects.MediaHandling
     {
         /// <remarks/>
         stapling,
+        /// <remarks/>
+        duplexing,
+        /// <remarks/>
+        stacking,
+        /// <remarks/>
+        punching,
+        /// <remarks/>
+        folding,
+        /// <remarks/>
+        bookletMaking,
     }
 }

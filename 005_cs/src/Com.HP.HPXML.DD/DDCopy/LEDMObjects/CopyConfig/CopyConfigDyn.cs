@@ -282,6 +282,22 @@ namespace Com.HP.HPXML.DD.DDCopy.LEDMObjects.CopyConfig
         Tray1,
         /// <remarks/>
         Tray2,
+        /// <remarks/>
+        Tray3,
+        /// <remarks/>
+        Tray4,
+        /// <remarks/>
+        Tray5,
+        /// <remarks/>
+        Tray6,
+        /// <remarks/>
+        ManualFeed,
+        /// <remarks/>
+        PhotoTray,
+        /// <remarks/>
+        EnvelopeFeeder,
+        /// <remarks/>
+        Auto,
     }
 
     /// <remarks/>
@@ -304,5 +320,9 @@ namespace Com.HP.HPXML.DD.DDCopy.LEDMObjects.CopyConfig
         simplexToSimplex,
         /// <remarks/>
         simplexToDuplex,
+        /// <remarks/>
+        duplexToSimplex,
+        /// <remarks/>
+        duplexToDuplex,
     }
 }

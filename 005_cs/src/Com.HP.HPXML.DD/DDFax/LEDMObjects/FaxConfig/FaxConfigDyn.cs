@@ -744,6 +744,8 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         Duplex,
+        /// <remarks/>
+        Simplex,
     }
 
     /// <remarks/>
@@ -755,6 +757,10 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
         standard,
         /// <remarks/>
         fine,
+        /// <remarks/>
+        superFine,
+        /// <remarks/>
+        photo,
     }
 
     /// <remarks/>
@@ -777,6 +783,10 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
         automatic,
         /// <remarks/>
         manual,
+        /// <remarks/>
+        answeringMachine,
+        /// <remarks/>
+        faxTel,
     }
 
     /// <remarks/>
@@ -786,6 +796,120 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         US,
+        /// <remarks/>
+        AE,
+        /// <remarks/>
+        AR,
+        /// <remarks/>
+        AT,
+        /// <remarks/>
+        AU,
+        /// <remarks/>
+        BE,
+        /// <remarks/>
+        BG,
+        /// <remarks/>
+        BR,
+        /// <remarks/>
+        CA,
+        /// <remarks/>
+        CH,
+        /// <remarks/>
+        CL,
+        /// <remarks/>
+        CN,
+        /// <remarks/>
+        CO,
+        /// <remarks/>
+        CZ,
+        /// <remarks/>
+        DE,
+        /// <remarks/>
+        DK,
+        /// <remarks/>
+        EG,
+        /// <remarks/>
+        ES,
+        /// <remarks/>
+        FI,
+        /// <remarks/>
+        FR,
+        /// <remarks/>
+        GB,
+        /// <remarks/>
+        GR,
+        /// <remarks/>
+        HK,
+        /// <remarks/>
+        HR,
+        /// <remarks/>
+        HU,
+        /// <remarks/>
+        ID,
+        /// <remarks/>
+        IE,
+        /// <remarks/>
+        IL,
+        /// <remarks/>
+        IN,
+        /// <remarks/>
+        IS,
+        /// <remarks/>
+        IT,
+        /// <remarks/>
+        JP,
+        /// <remarks/>
+        KR,
+        /// <remarks/>
+        LU,
+        /// <remarks/>
+        MX,
+        /// <remarks/>
+        MY,
+        /// <remarks/>
+        NL,
+        /// <remarks/>
+        NO,
+        /// <remarks/>
+        NZ,
+        /// <remarks/>
+        PE,
+        /// <remarks/>
+        PH,
+        /// <remarks/>
+        PL,
+        /// <remarks/>
+        PT,
+        /// <remarks/>
+        RO,
+        /// <remarks/>
+        RS,
+        /// <remarks/>
+        RU,
+        /// <remarks/>
+        SA,
+        /// <remarks/>
+        SE,
+        /// <remarks/>
+        SG,
+        /// <remarks/>
+        SI,
+        /// <remarks/>
+        SK,
+        /// <remarks/>
+        TH,
+        /// <remarks/>
+        TR,
+        /// <remarks/>
+        TW,
+        /// <remarks/>
+        UA,
+        /// <remarks/>
+        VE,
+        /// <remarks/>
+        VN,
+        /// <remarks/>
+        ZA,
     }
 
     /// <remarks/>
@@ -795,6 +919,10 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         fast,
+        /// <remarks/>
+        medium,
+        /// <remarks/>
+        slow,
     }
 
     /// <remarks/>
@@ -804,6 +932,12 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         off,
+        /// <remarks/>
+        onSend,
+        /// <remarks/>
+        onReceive,
+        /// <remarks/>
+        onSendAndReceive,
     }
 
     /// <remarks/>
@@ -813,6 +947,12 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         off,
+        /// <remarks/>
+        onSend,
+        /// <remarks/>
+        onReceive,
+        /// <remarks/>
+        onSendAndReceive,
     }
 
     /// <remarks/>
@@ -822,6 +962,10 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         off,
+        /// <remarks/>
+        onError,
+        /// <remarks/>
+        always,
     }
 
     /// <remarks/>
@@ -831,6 +975,8 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         letter,
+        /// <remarks/>
+        a4,
     }
 
     /// <remarks/>
@@ -849,5 +995,13 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxConfig
     {
         /// <remarks/>
         allRings,
+        /// <remarks/>
+        single,
+        /// <remarks/>
+        @double,
+        /// <remarks/>
+        triple,
+        /// <remarks/>
+        doubleAndTriple,
     }
 }

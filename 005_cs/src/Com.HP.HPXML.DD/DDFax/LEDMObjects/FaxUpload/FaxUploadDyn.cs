@@ -204,6 +204,12 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxUpload
     {
         /// <remarks/>
         MMR,
+        /// <remarks/>
+        MH,
+        /// <remarks/>
+        MR,
+        /// <remarks/>
+        JPEG,
     }
 
     /// <remarks/>
@@ -213,5 +219,7 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxUpload
     {
         /// <remarks/>
         TIFF,
+        /// <remarks/>
+        JPEG,
     }
 }
