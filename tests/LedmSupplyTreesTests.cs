@@ -65,12 +65,16 @@ namespace EPrintSetup.Tests
                 hpLedmConsumableConfigDyn change = new hpLedmConsumableConfigDyn(DiscoveryTree(device));
                 change.DefaultConsumableLowThreshold = 15;
                 change.SetConsumableLowThreshold(ConsumableLabelCodes.K, 20);
+                change.SetConsumableLowThreshold(ConsumableLabelCodes.M, 5);
                 device.SetLedmTreeObject(change, HPLEDMDevice.SetType.Change);
 
                 dyn = ((HPLEDMDevice)FindPrinter()).GetLedmTreeObject<hpLedmConsumableConfigDyn>();
                 Assert.Equal(15, dyn.DefaultConsumableLowThreshold);
                 Assert.Equal(20, dyn.ConsumableLowThreshold(ConsumableLabelCodes.K));
+                Assert.Equal(5, dyn.ConsumableLowThreshold(ConsumableLabelCodes.M));
                 Assert.Equal(62m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.K));
+                Assert.Equal(3m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.M));
+                Assert.Equal(8m, dyn.ConsumablePercentageLevelRemaining(ConsumableLabelCodes.C));
                 Assert.Equal(ConsumableTypeEnum.toner, dyn.ConsumableTypeEnum(ConsumableLabelCodes.K));
             });
         }
