@@ -1425,6 +1425,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     {
         /// <remarks/>
         readWrite,
+        /// <remarks/>
+        readOnly,
+        /// <remarks/>
+        disabled,
     }
 
     /// <remarks/>
@@ -1434,6 +1438,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     {
         /// <remarks/>
         set,
+        /// <remarks/>
+        notSet,
     }
 
     /// <remarks/>
@@ -1443,6 +1449,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     {
         /// <remarks/>
         auto,
+        /// <remarks/>
+        manual,
     }
 
     /// <remarks/>
@@ -1452,6 +1460,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     {
         /// <remarks/>
         connected,
+        /// <remarks/>
+        disconnected,
     }
 
     /// <remarks/>
@@ -1461,6 +1471,24 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     {
         /// <remarks/>
         auto,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("10THalf")]
+        Item10THalf,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("10TFull")]
+        Item10TFull,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("100TXHalf")]
+        Item100TXHalf,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("100TXFull")]
+        Item100TXFull,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("100TXAuto")]
+        Item100TXAuto,
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1000TFull")]
+        Item1000TFull,
     }
 
     /// <remarks/>
@@ -1470,6 +1498,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.IOConfig
     {
         /// <remarks/>
         seconds,
+        /// <remarks/>
+        minutes,
+        /// <remarks/>
+        hours,
+        /// <remarks/>
+        days,
     }
 
     /// <remarks/>

@@ -522,6 +522,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig
     {
         /// <remarks/>
         supplies,
+        /// <remarks/>
+        media,
+        /// <remarks/>
+        service,
+        /// <remarks/>
+        jobs,
     }
 
     /// <remarks/>

@@ -172,6 +172,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig
     {
         /// <remarks/>
         set,
+        /// <remarks/>
+        notSet,
     }
 
     /// <remarks/>
@@ -758,6 +760,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig
         auto,
         /// <remarks/>
         off,
+        /// <remarks/>
+        on,
     }
 
     /// <remarks/>
@@ -767,6 +771,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductConfig
     {
         /// <remarks/>
         Yes,
+        /// <remarks/>
+        No,
     }
 
     /// <remarks/>

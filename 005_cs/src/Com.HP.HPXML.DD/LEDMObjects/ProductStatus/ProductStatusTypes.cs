@@ -12,7 +12,107 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
         /// <remarks/>
         ready,
         /// <remarks/>
+        processing,
+        /// <remarks/>
+        scanProcessing,
+        /// <remarks/>
+        copyProcessing,
+        /// <remarks/>
+        faxProcessing,
+        /// <remarks/>
+        faxSending,
+        /// <remarks/>
+        faxReceiving,
+        /// <remarks/>
+        faxDialing,
+        /// <remarks/>
+        faxConnecting,
+        /// <remarks/>
+        cancelJob,
+        /// <remarks/>
+        busy,
+        /// <remarks/>
+        initializing,
+        /// <remarks/>
         calibrating,
+        /// <remarks/>
+        inPowerSave,
+        /// <remarks/>
+        shuttingDown,
+        /// <remarks/>
+        closeDoorOrCover,
+        /// <remarks/>
+        trayEmptyOrOpen,
+        /// <remarks/>
+        insertOrCloseTray,
+        /// <remarks/>
+        insertOrCloseTray2,
+        /// <remarks/>
+        manuallyFeed,
+        /// <remarks/>
+        jamInPrinter,
+        /// <remarks/>
+        outputBinFull,
+        /// <remarks/>
+        outputBinOpened,
+        /// <remarks/>
+        outputBinClosed,
+        /// <remarks/>
+        unexpectedSizeInTray,
+        /// <remarks/>
+        sizeMismatchInTray,
+        /// <remarks/>
+        unexpectedTypeInTray,
+        /// <remarks/>
+        mediaTooShortToAutoDuplex,
+        /// <remarks/>
+        missingDuplexer,
+        /// <remarks/>
+        reseatDuplexer,
+        /// <remarks/>
+        printBarStall,
+        /// <remarks/>
+        cartridgeLow,
+        /// <remarks/>
+        cartridgeVeryLow,
+        /// <remarks/>
+        cartridgeMissing,
+        /// <remarks/>
+        incorrectCartridge,
+        /// <remarks/>
+        missingPrintHead,
+        /// <remarks/>
+        inkTooLowToPrime,
+        /// <remarks/>
+        wasteMarkerCollectorAlmostFull,
+        /// <remarks/>
+        wasteMarkerCollectorFull,
+        /// <remarks/>
+        wasteMarkerCollectorFullPrompt,
+        /// <remarks/>
+        hardError,
+        /// <remarks/>
+        scannerError,
+        /// <remarks/>
+        scannerAdfLoaded,
+        /// <remarks/>
+        scannerAdfJam,
+        /// <remarks/>
+        scannerAdfDoorOpen,
+        /// <remarks/>
+        scannerADFMispick,
+        /// <remarks/>
+        scanToDestinationNotSet,
+        /// <remarks/>
+        scanWaitingForPC,
+        /// <remarks/>
+        faxSendError,
+        /// <remarks/>
+        faxReceiveError,
+        /// <remarks/>
+        faxErrorStorageFull,
+        /// <remarks/>
+        faxBlocking,
     }
 
     /// <remarks/>
@@ -22,6 +122,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         Error,
+        /// <remarks/>
+        Info,
+        /// <remarks/>
+        Warning,
     }
 
     /// <remarks/>
@@ -31,6 +135,76 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         cartridgeMissing,
+        /// <remarks/>
+        genuineHP,
+        /// <remarks/>
+        cartridgeLow,
+        /// <remarks/>
+        cartridgeVeryLow,
+        /// <remarks/>
+        incorrectCartridge,
+        /// <remarks/>
+        missingPrintHead,
+        /// <remarks/>
+        inkTooLowToPrime,
+        /// <remarks/>
+        wasteMarkerCollectorAlmostFull,
+        /// <remarks/>
+        wasteMarkerCollectorFull,
+        /// <remarks/>
+        wasteMarkerCollectorFullPrompt,
+        /// <remarks/>
+        calibrating,
+        /// <remarks/>
+        closeDoorOrCover,
+        /// <remarks/>
+        trayEmptyOrOpen,
+        /// <remarks/>
+        insertOrCloseTray,
+        /// <remarks/>
+        insertOrCloseTray2,
+        /// <remarks/>
+        manuallyFeed,
+        /// <remarks/>
+        jamInPrinter,
+        /// <remarks/>
+        outputBinFull,
+        /// <remarks/>
+        outputBinOpened,
+        /// <remarks/>
+        outputBinClosed,
+        /// <remarks/>
+        unexpectedSizeInTray,
+        /// <remarks/>
+        sizeMismatchInTray,
+        /// <remarks/>
+        unexpectedTypeInTray,
+        /// <remarks/>
+        mediaTooShortToAutoDuplex,
+        /// <remarks/>
+        missingDuplexer,
+        /// <remarks/>
+        reseatDuplexer,
+        /// <remarks/>
+        printBarStall,
+        /// <remarks/>
+        hardError,
+        /// <remarks/>
+        scannerError,
+        /// <remarks/>
+        scannerAdfJam,
+        /// <remarks/>
+        scannerAdfDoorOpen,
+        /// <remarks/>
+        scannerADFMispick,
+        /// <remarks/>
+        scanToDestinationNotSet,
+        /// <remarks/>
+        faxSendError,
+        /// <remarks/>
+        faxReceiveError,
+        /// <remarks/>
+        faxErrorStorageFull,
     }
 
     /// <remarks/>
@@ -40,6 +214,20 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         ink,
+        /// <remarks/>
+        inkCartridge,
+        /// <remarks/>
+        inkTank,
+        /// <remarks/>
+        printhead,
+        /// <remarks/>
+        toner,
+        /// <remarks/>
+        tonerCartridge,
+        /// <remarks/>
+        rechargeableToner,
+        /// <remarks/>
+        imageDrum,
     }
 
     /// <remarks/>
@@ -49,6 +237,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         standardOutputBin,
+        /// <remarks/>
+        faceUpOutputBin,
+        /// <remarks/>
+        rearOutputBin,
+        /// <remarks/>
+        optionalOutputBin,
     }
 
     /// <remarks/>
@@ -58,6 +252,20 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         tray1,
+        /// <remarks/>
+        tray2,
+        /// <remarks/>
+        tray3,
+        /// <remarks/>
+        tray4,
+        /// <remarks/>
+        tray5,
+        /// <remarks/>
+        manualFeed,
+        /// <remarks/>
+        photoTray,
+        /// <remarks/>
+        envelopeFeeder,
     }
 
     /// <remarks/>
@@ -67,6 +275,36 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         plain,
+        /// <remarks/>
+        photo,
+        /// <remarks/>
+        transparency,
+        /// <remarks/>
+        envelope,
+        /// <remarks/>
+        labels,
+        /// <remarks/>
+        cardstock,
+        /// <remarks/>
+        brochure,
+        /// <remarks/>
+        letterhead,
+        /// <remarks/>
+        preprinted,
+        /// <remarks/>
+        prepunched,
+        /// <remarks/>
+        colored,
+        /// <remarks/>
+        bond,
+        /// <remarks/>
+        recycled,
+        /// <remarks/>
+        rough,
+        /// <remarks/>
+        heavy,
+        /// <remarks/>
+        light,
     }
 
     /// <remarks/>
@@ -76,6 +314,42 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         letter,
+        /// <remarks/>
+        legal,
+        /// <remarks/>
+        executive,
+        /// <remarks/>
+        statement,
+        /// <remarks/>
+        a4,
+        /// <remarks/>
+        a5,
+        /// <remarks/>
+        a6,
+        /// <remarks/>
+        b5,
+        /// <remarks/>
+        envelope10,
+        /// <remarks/>
+        envelopeDL,
+        /// <remarks/>
+        envelopeC5,
+        /// <remarks/>
+        envelopeB5,
+        /// <remarks/>
+        envelopeMonarch,
+        /// <remarks/>
+        photo4x6,
+        /// <remarks/>
+        photo5x7,
+        /// <remarks/>
+        photo10x15,
+        /// <remarks/>
+        hagaki,
+        /// <remarks/>
+        custom,
+        /// <remarks/>
+        any,
     }
 
     /// <remarks/>
@@ -85,6 +359,18 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         frontDoor,
+        /// <remarks/>
+        rearDoor,
+        /// <remarks/>
+        topCover,
+        /// <remarks/>
+        sideDoor,
+        /// <remarks/>
+        cartridgeDoor,
+        /// <remarks/>
+        duplexerDoor,
+        /// <remarks/>
+        adfCover,
     }
 
     /// <remarks/>
@@ -94,6 +380,26 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         inputTray,
+        /// <remarks/>
+        tray1,
+        /// <remarks/>
+        tray2,
+        /// <remarks/>
+        tray3,
+        /// <remarks/>
+        manualFeed,
+        /// <remarks/>
+        printZone,
+        /// <remarks/>
+        cartridgeArea,
+        /// <remarks/>
+        fuser,
+        /// <remarks/>
+        duplexer,
+        /// <remarks/>
+        outputBin,
+        /// <remarks/>
+        adf,
     }
 
     /// <remarks/>
@@ -103,6 +409,26 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         frontDoor,
+        /// <remarks/>
+        rearDoor,
+        /// <remarks/>
+        topCover,
+        /// <remarks/>
+        sideDoor,
+        /// <remarks/>
+        cartridgeDoor,
+        /// <remarks/>
+        duplexer,
+        /// <remarks/>
+        tray1,
+        /// <remarks/>
+        tray2,
+        /// <remarks/>
+        tray3,
+        /// <remarks/>
+        outputBin,
+        /// <remarks/>
+        adfCover,
     }
 
     /// <remarks/>
@@ -112,6 +438,14 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ProductStatus
     {
         /// <remarks/>
         none,
+        /// <remarks/>
+        acknowledge,
+        /// <remarks/>
+        @continue,
+        /// <remarks/>
+        cancel,
+        /// <remarks/>
+        retry,
     }
 
     /// <remarks/>

@@ -218,6 +218,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ePrint
     {
         /// <remarks/>
         registering,
+        /// <remarks/>
+        unregistered,
+        /// <remarks/>
+        registered,
+        /// <remarks/>
+        unregistering,
     }
 
     /// <remarks/>
@@ -227,5 +233,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects.ePrint
     {
         /// <remarks/>
         connected,
+        /// <remarks/>
+        disconnected,
+        /// <remarks/>
+        connecting,
     }
 }
