@@ -112,7 +112,10 @@ namespace EPrintSetup.Tests
                 Assert.False(proxy.ProxyConfigEnabled);
                 Assert.Equal((ushort)3128, proxy.ProxyConfigPort);
                 Assert.Equal(new[] { "proxy.office.example" }, proxy.ProxyConfigResourceUris);
-                Assert.False(device.GetDeviceData<ePrintConfiguration>().AdminEmailServiceEnabled);
+                ePrintConfiguration ePrint = device.GetDeviceData<ePrintConfiguration>();
+                Assert.False(ePrint.AdminEmailServiceEnabled);
+                Assert.Equal(ePrintConfiguration.RegistrationState.registered, ePrint.ePrintRegistrationState);
+                Assert.Equal(ePrintConfiguration.ConnectedToCloudState.disconnected, ePrint.ePrintConnectedToCloudState);
                 Assert.Equal("Empfang Süd", device.GetDeviceData<ProductConfiguration>().ContactPerson);
 
                 device.DevicePassword = Password;

@@ -9,12 +9,17 @@ namespace Com.HP.App.Device.DeviceSettings
     {
         public enum RegistrationState
         {
-            registering
+            registering,
+            unregistered,
+            registered,
+            unregistering
         }
 
         public enum ConnectedToCloudState
         {
-            connected
+            connected,
+            disconnected,
+            connecting
         }
 
         #region constructors
