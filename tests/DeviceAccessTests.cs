@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Com.HP.App.Device;
 using Com.HP.App.Device.Communication;
 using Com.HP.App.Device.DeviceSearch;
@@ -51,6 +55,24 @@ namespace EPrintSetup.Tests
             }
 
             Assert.Equal("904", communication.HttpGetRequest(new HttpRequest(ProductConfigTree)).ResponseCode);
+
+            // A printer that closes the connection in the middle of its answer.
+            TcpListener cutting = new TcpListener(IPAddress.Loopback, 0);
+            cutting.Start();
+            Task.Run(() =>
+            {
+                using (TcpClient client = cutting.AcceptTcpClient())
+                using (StreamReader reader = new StreamReader(client.GetStream()))
+                {
+                    while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                    byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 100\r\n\r\n<?xml");
+                    client.GetStream().Write(answer, 0, answer.Length);
+                }
+            });
+            Task<HttpResponse> cut = Task.Run(() => NewWebCommunication(((IPEndPoint)cutting.LocalEndpoint).Port).HttpGetRequest(new HttpRequest(ProductConfigTree)));
+            Assert.True(cut.Wait(10000));
+            Assert.Equal("904", cut.Result.ResponseCode);
+            cutting.Stop();
         }
 
         [Fact]

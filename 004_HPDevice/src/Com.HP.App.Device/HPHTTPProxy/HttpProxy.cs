@@ -505,7 +505,7 @@ namespace Com.HP.App.Device.HPHTTPProxy
         private bool TestResponseHeaderForTransferEncoding(string[] headers)
         {
             string te1 = "TRANSFER-ENCODING";
-            string te2 = "TRANSFER-ENCOD\u0130NG";
+            string te2 = "TRANSFER-ENCODING";
             string headerParam;
 
             // Cater for the fact that Turkish has two I characters (one dotted and the other not dotted
@@ -596,7 +596,7 @@ namespace Com.HP.App.Device.HPHTTPProxy
 
                 if (offset != -1)
                 {
-                    headerKey = headers[i].Substring(0, offset).ToUpper();
+                    headerKey = headers[i].Substring(0, offset).ToUpperInvariant();
                     headerValue = headers[i].Substring(offset + 1).Trim();
                 }
                 else
@@ -646,7 +646,12 @@ namespace Com.HP.App.Device.HPHTTPProxy
                             // We don't trust the read function to fill our buffer.
                             while (numread < _contentLengthValue)
                             {
-                                numread += _streams.Read(data, numread, _contentLengthValue - numread);
+                                int n = _streams.Read(data, numread, _contentLengthValue - numread);
+                                if (n <= 0)
+                                {
+                                    throw new EndOfStreamException();
+                                }
+                                numread += n;
                             }
                             break;
                         }
@@ -688,7 +693,12 @@ namespace Com.HP.App.Device.HPHTTPProxy
                     rc = _streams.Read(chunk, 0, chunkSize);
                     while (rc < chunkSize)
                     {
-                        rc += _streams.Read(chunk, rc, chunkSize - rc);
+                        int n = _streams.Read(chunk, rc, chunkSize - rc);
+                        if (n <= 0)
+                        {
+                            throw new EndOfStreamException();
+                        }
+                        rc += n;
                     }
 
                     body = new Byte[currentLen + rc];
