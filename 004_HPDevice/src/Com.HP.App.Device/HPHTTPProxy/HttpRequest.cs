@@ -167,7 +167,7 @@ namespace Com.HP.App.Device.HPHTTPProxy
                 /* if null, add default headers */
                 AddHeader("HOST", "localhost");
                 AddHeader("USER-AGENT", HttpProxy.ProxyVersion);
-                if (Body == null)
+                if (Body == null || Method == MethodFilter.Get || Method == MethodFilter.Head)
                 {
                     AddHeader("CONTENT-LENGTH", "0");
                 }
