@@ -10,6 +10,7 @@ namespace Com.HP.App.Device.HPHTTPProxy
 
         public HttpResponse(String responseCode)
         {
+            _headers = new Hashtable();
             ResponseCode = responseCode;
         }
 
@@ -46,7 +47,7 @@ namespace Com.HP.App.Device.HPHTTPProxy
 
                 if (offset != -1)
                 {
-                    headerKey = headers[i].Substring(0, offset).ToUpper();
+                    headerKey = headers[i].Substring(0, offset).ToUpperInvariant();
                     headerValue = headers[i].Substring(offset + 1).Trim();
                 }
                 else
