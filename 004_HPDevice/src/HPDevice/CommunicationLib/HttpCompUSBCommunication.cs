@@ -39,7 +39,13 @@ namespace Com.HP.App.Device.Communication
                         foreach (HttpRequest request in requests)
                         {
                             HttpProxyReturnValue value = m_httpProxy.DoRequest(stream, request.Request);
-                            responses.Add(m_httpProxy.Response);
+                            if (HttpProxyReturnValue.Success == value
+                                    || HttpProxyReturnValue.SuccessClose == value)
+                            {
+                                responses.Add(m_httpProxy.Response);
+                            } else {
+                                responses.Add(new HttpResponse("904"));
+                            }
                         }
                         ret = responses;
                     }
