@@ -121,6 +121,7 @@ namespace Com.HP.App.Device.Communication
                         }
                         else
                         {
+                            responses.Add(response);
                             stream.Close();
                             response = OpenConnection(out stream, requests[0].ConnectionTimeout, secure);
                             if (response.ResponseCode.Equals("904"))
@@ -137,7 +138,7 @@ namespace Com.HP.App.Device.Communication
                     stream.Close();
 
                     // check if need to redirect to HTTPS
-                    if (IsResponseHttpsRedirect(response.ResponseCode))
+                    if (!secure && IsResponseHttpsRedirect(response.ResponseCode))
                     {
                         m_logger.LogInfo("Opening HTTPS connection");
                         responses = MultipleHttpGetRequests(requests, true);
@@ -170,7 +171,7 @@ namespace Com.HP.App.Device.Communication
                     }
                 }
 
-                if (IsResponseHttpsRedirect(response.ResponseCode))
+                if (!secure && IsResponseHttpsRedirect(response.ResponseCode))
                 {
                     m_logger.LogInfo("Opening HTTPS connection");
                     response = HandleHttpRequest(request, true);
