@@ -831,16 +831,25 @@ namespace Com.HP.App.Device.DeviceSearch
         {
             IHPDevice hpDevice = null;
 
+            if (string.IsNullOrEmpty(deviceXml))
+            {
+                return hpDevice;
+            }
+
             XmlDocument xmlDocDeviceInfo = new XmlDocument();
             xmlDocDeviceInfo.LoadXml(deviceXml);
 
             XmlNode xmlNodeModel = xmlDocDeviceInfo.SelectSingleNode("/print-path/device/model");
 
-            if (IsUpdModelSupported(deviceGroup.ModelNames, xmlNodeModel.InnerText))
+            if (xmlNodeModel != null && IsUpdModelSupported(deviceGroup.ModelNames, xmlNodeModel.InnerText))
             {
                 m_logger.LogInfo(string.Format("UPD supported instance model: {0}", xmlNodeModel.InnerText), LogMessageType.DEBUG);
 
                 XmlNode xmlNodeIpAddress = xmlDocDeviceInfo.SelectSingleNode("/print-path/attributes/attribute[name='IPAddress']/value-string");
+                if (xmlNodeIpAddress == null)
+                {
+                    return hpDevice;
+                }
                 m_logger.LogInfo(string.Format("UPD supported instance IP address: {0}", xmlNodeIpAddress.InnerText), LogMessageType.DEBUG);
                 DeviceConnectionType deviceConnectionType = DeviceConnectionType.Network;
                 List<string> addrs = new List<string>();
