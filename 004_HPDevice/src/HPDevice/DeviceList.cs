@@ -139,6 +139,7 @@ namespace Com.HP.App.Device.DeviceSearch
 
                     m_friendlyNames.Add(new DeviceInstance(friendlyName, device.isSimulated));
 
+                    if (device.SetRegistryInfo != null)
                     foreach (RegKey setRegistryInfo in device.SetRegistryInfo)
                     {
                         try
