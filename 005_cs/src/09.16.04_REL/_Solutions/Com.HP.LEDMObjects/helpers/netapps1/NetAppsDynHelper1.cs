@@ -26,7 +26,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects.NetApps
 		{
 			get
 			{
-				return _netAppsObj.DirectPrintSpecified;
+				return IsDirectPrintObjectValid;
 			}
 		}
 
