@@ -48,7 +48,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             string bodytoSend = body;
             byte[] treedata = System.Text.Encoding.UTF8.GetBytes(bodytoSend.ToCharArray());
 
-            XmlTreeObject = new ManufacturingConfigDyn();
+            DeserializeXmlIntoObject(treedata, typeof(ManufacturingConfigDyn));
             _manufacturingConfigTreeObj = new ManufacturingConfigHelper1((ManufacturingConfigDyn)XmlTreeObject);
             
         }
