@@ -72,7 +72,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 					int xferID = int.Parse(beginningSequenceNumberSplit[0]);
 					int sequenceNumber = int.Parse(beginningSequenceNumberSplit[1]);
 					
-					foreach (Event event_in in _eventTable.Event)
+					foreach (Event event_in in _eventTable.Event ?? new Event[0])
 					{
 						string agingStamp = event_in.AgingStamp;
 						string[] split = agingStamp.Split(new char[]{'-'});
