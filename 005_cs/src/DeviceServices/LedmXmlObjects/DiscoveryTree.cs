@@ -235,7 +235,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 List<string> supportedVersions = new List<string>();
 
                 //find supported version interface types
-                foreach (SupportedIfc supIfc in supIfcs)
+                foreach (SupportedIfc supIfc in supIfcs ?? new SupportedIfc[0])
                 {
                     string tmpIfcType = supIfc.ResourceType;
                     if (tmpIfcType.Contains(interfaceType))
@@ -273,7 +273,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     ArrayList supportedVersions = new ArrayList();
 
                     //find supported version tree types
-                    foreach (SupportedIfc supIfc in supIfcs)
+                    foreach (SupportedIfc supIfc in supIfcs ?? new SupportedIfc[0])
                     {
                         string tmpSupIfcType = supIfc.ResourceType;
                         if (tmpSupIfcType.Contains(tmpIfcType))
@@ -343,7 +343,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             if (_discoveryTree != null)
             {
                 SupportedIfc[] supIfcs = _discoveryTree.SupportedIfc;
-                foreach (SupportedIfc supIfc in supIfcs)
+                foreach (SupportedIfc supIfc in supIfcs ?? new SupportedIfc[0])
                 {
                     if (supIfc.ResourceType.Equals(uriPath))
                     {
@@ -565,7 +565,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
 
                     SupportedIfc[] supIfcs = _discoveryTree.SupportedIfc;
 
-                    foreach (SupportedIfc supIfc in supIfcs)
+                    foreach (SupportedIfc supIfc in supIfcs ?? new SupportedIfc[0])
                     {
                         interfaceTypeNames.Add(supIfc.ResourceType);
                     }
