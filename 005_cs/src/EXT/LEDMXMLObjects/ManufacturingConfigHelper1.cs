@@ -237,7 +237,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                return _manufacturingConfigTreeObj.DeviceConfigure.SecureNvramItems.NetworkSupportSpecified;
+                return _manufacturingConfigTreeObj.DeviceConfigure != null && _manufacturingConfigTreeObj.DeviceConfigure.SecureNvramItems != null && _manufacturingConfigTreeObj.DeviceConfigure.SecureNvramItems.NetworkSupportSpecified;
             }
         }
 
@@ -264,7 +264,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                return _manufacturingConfigTreeObj.DeviceConfigure.SecureNvramItems.DCCNvramRestoreSpecified;
+                return _manufacturingConfigTreeObj.DeviceConfigure != null && _manufacturingConfigTreeObj.DeviceConfigure.SecureNvramItems != null && _manufacturingConfigTreeObj.DeviceConfigure.SecureNvramItems.DCCNvramRestoreSpecified;
             }
         }
 
@@ -340,7 +340,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         public bool ColorImpressionsSupported
         {
             get {
-                if (_manufacturingConfigTreeObj.Counters.ColorImpressions == null)
+                if (_manufacturingConfigTreeObj.Counters == null || _manufacturingConfigTreeObj.Counters.ColorImpressions == null)
                 {
                     return false;
                 }
