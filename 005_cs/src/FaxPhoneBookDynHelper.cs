@@ -170,6 +170,10 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxPhoneBook
 		/// <returns></returns>
 		public hpLedmFaxPhoneBookDyn.FaxPhoneBookSettings GetFaxPhoneBookEntry( int idNum )
 		{
+			if ( _faxPhoneBookDynObj.FaxPhoneBook == null )
+			{
+				return null;
+			}
 			foreach ( hpLedm.FaxPhoneBookEntry entry in _faxPhoneBookDynObj.FaxPhoneBook )
 			{
 				if ( entry.IDNumber == idNum )
