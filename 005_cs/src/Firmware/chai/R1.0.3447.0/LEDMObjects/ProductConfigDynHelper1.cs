@@ -923,7 +923,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
       {
          get
          {
-            if (_configTreeObj.Memory.MemorySlot == null)
+            if (_configTreeObj.Memory == null || _configTreeObj.Memory.MemorySlot == null)
             {
                return 0;
             }
