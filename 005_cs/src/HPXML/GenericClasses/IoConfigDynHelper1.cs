@@ -1263,6 +1263,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects {
 				_ioTreeObj.IOAdaptorConfig = new IOAdaptorConfig1[_ioTreeObj.IOAdaptorConfig.Length + 1];
 				System.Array.Copy(newAdaptorList, _ioTreeObj.IOAdaptorConfig, newAdaptorList.Length);
 				_ioTreeObj.IOAdaptorConfig[_ioTreeObj.IOAdaptorConfig.Length - 1] = new IOAdaptorConfig1();
+				_ioTreeObj.IOAdaptorConfig[_ioTreeObj.IOAdaptorConfig.Length - 1].DeviceConnectivityPortType = "ethernet";
 				return _ioTreeObj.IOAdaptorConfig[_ioTreeObj.IOAdaptorConfig.Length - 1];
 			}
 		}
