@@ -151,9 +151,10 @@ namespace EPrintSetup.Tests
                 Assert.Equal(new[] { "1 partial 555 09", "3 exact 555 0901", "4 partial 1976" },
                     list.BlockedFaxNumbers.Select(b => b.IDNumber + " " + b.BlockedFaxMatch + " " + b.BlockedFaxNumber));
 
+                list.SetBlockedFaxEntry(BlockedFaxMatch.exact, "555 0199");
                 Assert.True(list.RemoveBlockedFaxEntry(BlockedFaxMatch.exact, "555 0901"));
                 device.SetLedmTreeObject(list, HPLEDMDevice.SetType.Change);
-                Assert.Equal(new[] { 1, 4 }, device.GetLedmTreeObject<hpLedmFaxBlockListDyn>().BlockedFaxNumbers.Select(b => b.IDNumber));
+                Assert.Equal(new[] { 1, 4, 5 }, device.GetLedmTreeObject<hpLedmFaxBlockListDyn>().BlockedFaxNumbers.Select(b => b.IDNumber));
             });
         }
 

@@ -43,7 +43,7 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
 				Array array = _faxBlockListObj.BlockedFaxNumbers;
 				this.GrowArrayByOne(ref array, typeof(BlockedFaxNumbers));
 				BlockedFaxNumbers newBlockFaxNumbers = new BlockedFaxNumbers();
-				newBlockFaxNumbers.IDNumber = array.Length;	//next ID Number
+				newBlockFaxNumbers.IDNumber = GetNextIDNumber();	//next ID Number
 				newBlockFaxNumbers.BlockedFaxMatch = blockedFaxMatch;
 				newBlockFaxNumbers.BlockedFaxNumber = blockedFaxNumber;
 				this.AddEntryToEndOfArray(ref array, newBlockFaxNumbers);
@@ -204,6 +204,22 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
 				}
 			}
 			return null;
+		}
+
+		private int GetNextIDNumber()
+		{
+			int maxID = 0;
+			if (_faxBlockListObj.BlockedFaxNumbers != null)
+			{
+				foreach (BlockedFaxNumbers blockedFaxEntry in _faxBlockListObj.BlockedFaxNumbers)
+				{
+					if (blockedFaxEntry != null && blockedFaxEntry.IDNumber > maxID)
+					{
+						maxID = blockedFaxEntry.IDNumber;
+					}
+				}
+			}
+			return maxID + 1;
 		}
 
 		private void MoveEmptyBlockFaxEntriesToEnd()
