@@ -48,7 +48,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_configTreeObj.ProductSettings2.ProductLanguage != null)
+                if (_configTreeObj.ProductSettings2 != null && _configTreeObj.ProductSettings2.ProductLanguage != null)
                 {
                     return _configTreeObj.ProductSettings2.ProductLanguage.DeviceLanguage;
                 }
