@@ -830,7 +830,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 }
 
                 _mediaTreeObj.ExtendedPrintModeOptimizeSettings2.TransferBeltCleaningVoltage = value;
-                _mediaTreeObj.ExtendedPrintModeOptimizeSettings2.TransferBeltCleaningSpecified = true;
+                _mediaTreeObj.ExtendedPrintModeOptimizeSettings2.TransferBeltCleaningVoltageSpecified = true;
             }
         }
 

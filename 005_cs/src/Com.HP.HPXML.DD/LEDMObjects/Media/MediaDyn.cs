@@ -170,6 +170,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media
 
         private TransferBeltVoltagePrintModeSetting transferBeltCleaningVoltageField;
 
+        private bool transferBeltCleaningVoltageFieldSpecified;
+
         private TransferBeltVoltagePrintModeSetting transferBeltVoltageCField;
 
         private bool transferBeltVoltageCFieldSpecified;
@@ -211,6 +213,13 @@ namespace Com.HP.HPXML.DD.LEDMObjects.Media
         public TransferBeltVoltagePrintModeSetting TransferBeltCleaningVoltage {
             get { return this.transferBeltCleaningVoltageField; }
             set { this.transferBeltCleaningVoltageField = value; }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TransferBeltCleaningVoltageSpecified {
+            get { return this.transferBeltCleaningVoltageFieldSpecified; }
+            set { this.transferBeltCleaningVoltageFieldSpecified = value; }
         }
 
         /// <remarks/>
