@@ -71,6 +71,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             {
                 throw new InvalidOperationException("discoveryTree parameter cannot be null");
             }
+            _discoveryTree = discoveryTree; //needed later for constructing phonebook entries.
             if (!(discoveryTree.DoesTreeExist(GetType())))
             {
                 Supported = false;
