@@ -134,8 +134,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                         {
                             if (_mediaTreeObj.BasicPrintModeSettings.BasicPrintMode == null)
                             {
-                                _mediaTreeObj.BasicPrintModeSettings.BasicPrintMode = new PrintModeSetting[1];
-                                _mediaTreeObj.BasicPrintModeSettings.BasicPrintMode[0] = new PrintModeSetting();
+                                _mediaTreeObj.BasicPrintModeSettings.BasicPrintMode = new PrintModeSetting[0];
                             }
 
                             printModes = new PrintModeSetting[_mediaTreeObj.BasicPrintModeSettings.BasicPrintMode.Length];
@@ -167,8 +166,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                         {
                             if (_mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode == null)
                             {
-                                _mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode = new PrintModeSetting[1];
-                                _mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode[0] = new PrintModeSetting();
+                                _mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode = new PrintModeSetting[0];
                             }
 
                             printModes = new PrintModeSetting[_mediaTreeObj.ExtendedPrintModeSettings.ExtendedPrintMode.Length];
@@ -932,7 +930,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         /// </summary>
         public override ProductFeatures[] EnabledFeatures
         {
-            get { return _mediaTreeObj.ExtendedPrintModeOptimizeSettings.EnabledFeatures; }
+            get { return _mediaTreeObj.ExtendedPrintModeOptimizeSettings != null ? _mediaTreeObj.ExtendedPrintModeOptimizeSettings.EnabledFeatures : null; }
             set { SetEnabledFeatures(value); }
         }
 
@@ -968,7 +966,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     _mediaTreeObj.ExtendedPrintModeOptimizeSettings = setting;
                 }
                 _mediaTreeObj.ExtendedPrintModeOptimizeSettings.TransferBeltCleaningVoltage = value;
-                _mediaTreeObj.ExtendedPrintModeOptimizeSettings.TransferBeltCleaningSpecified = true;
+                _mediaTreeObj.ExtendedPrintModeOptimizeSettings.TransferBeltCleaningVoltageSpecified = true;
             }
         }
 
