@@ -138,7 +138,8 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (GetSupportedEnabledFeature(ProductFeatures.extraDrumCleaning,
+                if (_mediaTreeObj.ExtendedPrintModeOptimizeSettingsCap != null &&
+                    GetSupportedEnabledFeature(ProductFeatures.extraDrumCleaning,
                     _mediaTreeObj.ExtendedPrintModeOptimizeSettingsCap.SupportedFeatures))
                 {
                     return true;
