@@ -399,6 +399,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     LogMessageType.Informational);
 
                 _manifestHelper.LedmManifestPutRequest<ePrintConfigDyn>(ePrintConfigDynLedmManifestDetails.Uri, value);
+                m_ePrintConfigDyn = value;
             }
 
         }
