@@ -462,10 +462,10 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                     PrintConfig.PrintDensitySetting[] printDensityArray =
                         new PrintConfig.PrintDensitySetting[_printConfigTreeObj.PrintDensity.Length];
                     Array.Copy(_printConfigTreeObj.PrintDensity, printDensityArray, _printConfigTreeObj.PrintDensity.Length);
-                    _printConfigTreeObj.PrintDensity = new PrintConfig.PrintDensitySetting[_printConfigTreeObj.PrintDensity.Length + 1];
+                    _printConfigTreeObj.PrintDensity = new PrintConfig.PrintDensitySetting[Math.Max(_printConfigTreeObj.PrintDensity.Length, 1)];
                     Array.Copy(printDensityArray, _printConfigTreeObj.PrintDensity, printDensityArray.Length);
                 }
-                _printConfigTreeObj.PrintDensity.SetValue(value, _printConfigTreeObj.PrintDensity.Length - 1);
+                _printConfigTreeObj.PrintDensity.SetValue(value, 0);
             }
         }
 
