@@ -340,7 +340,12 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                return _configTreeObj.MemoryCap.MemorySlotSupport.DigitalStorageTypeEnumSupport.DigitalStorageTypeEnum;
+                if (_configTreeObj.MemoryCap.MemorySlotSupport != null)
+                {
+                    return _configTreeObj.MemoryCap.MemorySlotSupport.DigitalStorageTypeEnumSupport.DigitalStorageTypeEnum;
+                }
+                else
+                    return null;
             }
         }
 
