@@ -1494,6 +1494,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 = new IOAdaptorConfig2[this._ioTreeObj.IOAdaptorConfig2.Length + 1];
             Array.Copy(oldList, this._ioTreeObj.IOAdaptorConfig2, oldList.Length);
             this._ioTreeObj.IOAdaptorConfig2[this._ioTreeObj.IOAdaptorConfig2.Length - 1] = new IOAdaptorConfig2();
+            this._ioTreeObj.IOAdaptorConfig2[this._ioTreeObj.IOAdaptorConfig2.Length - 1].DeviceConnectivityPortType = "ethernet";
             return this._ioTreeObj.IOAdaptorConfig2[this._ioTreeObj.IOAdaptorConfig2.Length - 1];
         }
 
