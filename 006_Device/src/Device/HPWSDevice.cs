@@ -823,15 +823,15 @@ namespace Com.HP.App.Device
 
                                     // verify that we can connect to the device
                                     string requestUrl = null;
-                                    if (this.IsAddressIpv6())
+                                    if (address.Contains(":"))
                                     {
                                         // [0:0:...] format
-                                        requestUrl = string.Format("https://[{0}]/jd_diag.htm", this.Address);
+                                        requestUrl = string.Format("https://[{0}]/jd_diag.htm", address);
                                     }
                                     else
                                     {
                                         // [0.0.0.0] format
-                                        requestUrl = string.Format("https://{0}/jd_diag.htm", this.Address);
+                                        requestUrl = string.Format("https://{0}/jd_diag.htm", address);
                                     }
                                     m_logger.LogInfo(string.Format("requestUrl: {0}", requestUrl), LogMessageType.Debug);
                                     string htmlPage = webClient.DownloadString(requestUrl);
