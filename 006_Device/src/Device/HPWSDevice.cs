@@ -178,7 +178,7 @@ namespace Com.HP.App.Device
 
             // we only use this method for web communications currently...most web connections will have read the MAC address
             // as part of device discovery, but it is not required, thus we need the explicit check
-            if ((webComm != null) && (string.IsNullOrEmpty(((IHttpCommunication)webComm).MacAddress)))
+            if ((webComm != null) && (string.IsNullOrEmpty(webComm.MacAddress)))
             {
                 try
                 {
@@ -202,7 +202,7 @@ namespace Com.HP.App.Device
                         string macAddress = GetMacAddress(htmlPage);
                         if (!string.IsNullOrEmpty(macAddress))
                         {
-                            ((IHttpCommunication)webComm).MacAddress = macAddress;
+                            webComm.MacAddress = macAddress;
 
                             // now set the return value to true.  Even though the latter part of the method may fail,
                             // the MAC address has still been saved
@@ -798,7 +798,7 @@ namespace Com.HP.App.Device
             {
                 // verify that the MAC address exists in the communication object, implying that this 
                 // was a device discovery type...may just be an IP address connection
-                if (((IHttpCommunication)webComm).MacAddress == null)
+                if (webComm.MacAddress == null)
                 {
                     // attempt to connect with the available addresses, this enables
                     // this device to failover IP addresses by trying one that the discovery manager found
@@ -806,9 +806,9 @@ namespace Com.HP.App.Device
 
                     m_logger.LogInfo("MAC address does not exist in local device object, need to request it from device", LogMessageType.Debug);
 
-                    if ((((IHttpCommunication)webComm).AddressList != null) && (((IHttpCommunication)webComm).AddressList.Count > 0))
+                    if ((webComm.AddressList != null) && (webComm.AddressList.Count > 0))
                     {
-                        foreach (var address in ((IHttpCommunication)webComm).AddressList)
+                        foreach (var address in webComm.AddressList)
                         {
                             // skip the existing address we know didn't work
                             if (!address.Equals(webComm.Address))
@@ -870,7 +870,7 @@ namespace Com.HP.App.Device
                 }
                 else
                 {
-                    m_logger.LogInfo(string.Format("MAC address ({0}) valid, attempting to re-discover device", ((IHttpCommunication)webComm).MacAddress), LogMessageType.Debug);
+                    m_logger.LogInfo(string.Format("MAC address ({0}) valid, attempting to re-discover device", webComm.MacAddress), LogMessageType.Debug);
 
                     // attempt to re-discover the device with the MAC address if one exists
                     rVal = webComm.DiscoverDevice();
