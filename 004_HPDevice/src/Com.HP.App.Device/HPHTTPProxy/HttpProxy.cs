@@ -504,22 +504,7 @@ namespace Com.HP.App.Device.HPHTTPProxy
         /// <returns>Is the content chunked encoding.</returns>
         private bool TestResponseHeaderForTransferEncoding(string[] headers)
         {
-            string te1 = "TRANSFER-ENCODING";
-            string te2 = "TRANSFER-ENCODING";
-            string headerParam;
-
-            // Cater for the fact that Turkish has two I characters (one dotted and the other not dotted
-            string locale = System.Globalization.CultureInfo.CurrentCulture.Name;
-
-            if (locale.ToLower().StartsWith("tr"))
-            {
-                headerParam = te2;
-            }
-            else
-            {
-                headerParam = te1;
-            }
-            string value = GetHeaderValue(headers, headerParam);
+            string value = GetHeaderValue(headers, "TRANSFER-ENCODING");
             if (value != null && value.ToUpper().Equals("CHUNKED"))
             {
                 SetHeaderFlags(ACTION_CHUNKED);
