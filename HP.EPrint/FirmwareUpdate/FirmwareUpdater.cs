@@ -169,7 +169,7 @@ namespace HP.EPrint.FirmwareUpdate
                 int totalUpdateTimeMillis = this.TotalUpdateTime * 0x3e8;
                 int pulseInterval = (int) (totalUpdateTimeMillis / 100f);
                 int startMoment = Environment.TickCount;
-                using (System.Timers.Timer progressTimer = new System.Timers.Timer((double) pulseInterval))
+                using (System.Timers.Timer progressTimer = new System.Timers.Timer(pulseInterval))
                 {
                     progressTimer.AutoReset = true;
                     progressTimer.Elapsed += (sender, progArgs) =>
