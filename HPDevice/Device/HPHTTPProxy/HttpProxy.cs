@@ -631,12 +631,12 @@ namespace Com.HP.App.Device.HPHTTPProxy
                             // We don't trust the read function to fill our buffer.
                             while (numread < _contentLengthValue)
                             {
-                                int n = _streams.Read(data, numread, _contentLengthValue - numread);
-                                if (n <= 0)
+                                int bytesRead = _streams.Read(data, numread, _contentLengthValue - numread);
+                                if (bytesRead <= 0)
                                 {
                                     throw new EndOfStreamException();
                                 }
-                                numread += n;
+                                numread += bytesRead;
                             }
                             break;
                         }
@@ -678,12 +678,12 @@ namespace Com.HP.App.Device.HPHTTPProxy
                     rc = _streams.Read(chunk, 0, chunkSize);
                     while (rc < chunkSize)
                     {
-                        int n = _streams.Read(chunk, rc, chunkSize - rc);
-                        if (n <= 0)
+                        int bytesRead = _streams.Read(chunk, rc, chunkSize - rc);
+                        if (bytesRead <= 0)
                         {
                             throw new EndOfStreamException();
                         }
-                        rc += n;
+                        rc += bytesRead;
                     }
 
                     body = new Byte[currentLen + rc];
