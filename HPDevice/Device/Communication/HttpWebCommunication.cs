@@ -115,13 +115,9 @@ namespace Com.HP.App.Device.Communication
                             break;
                         }
 
-                        if (!response.IsConnectionClosed)
+                        responses.Add(response);
+                        if (response.IsConnectionClosed)
                         {
-                            responses.Add(response);
-                        }
-                        else
-                        {
-                            responses.Add(response);
                             stream.Close();
                             response = OpenConnection(out stream, requests[0].ConnectionTimeout, secure);
                             if (response.ResponseCode.Equals("904"))
