@@ -453,17 +453,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects
             }
             set
             {
-                if (_printConfigTreeObj.PrintDensity == null)
+                if (_printConfigTreeObj.PrintDensity == null || _printConfigTreeObj.PrintDensity.Length == 0)
                 {
                     _printConfigTreeObj.PrintDensity = new PrintConfig.PrintDensitySetting[1];
-                }
-                else
-                {
-                    PrintConfig.PrintDensitySetting[] printDensityArray =
-                        new PrintConfig.PrintDensitySetting[_printConfigTreeObj.PrintDensity.Length];
-                    Array.Copy(_printConfigTreeObj.PrintDensity, printDensityArray, _printConfigTreeObj.PrintDensity.Length);
-                    _printConfigTreeObj.PrintDensity = new PrintConfig.PrintDensitySetting[Math.Max(_printConfigTreeObj.PrintDensity.Length, 1)];
-                    Array.Copy(printDensityArray, _printConfigTreeObj.PrintDensity, printDensityArray.Length);
                 }
                 _printConfigTreeObj.PrintDensity.SetValue(value, 0);
             }
