@@ -59,6 +59,7 @@ namespace Com.HP.App.Device
             m_fwRevision = null;
 
             // set some policy stuff to trust self-signed certificates
+            ServicePointManager.ServerCertificateValidationCallback -= new RemoteCertificateValidationCallback(AcceptDeviceCertificatePolicy);
             ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(AcceptDeviceCertificatePolicy);
         }
 

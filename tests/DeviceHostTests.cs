@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Net;
 using Com.HP.App.Device;
 using Com.HP.App.Device.Communication;
 using Com.HP.App.Device.Discovery;
@@ -30,6 +32,10 @@ namespace EPrintSetup.Tests
                 Assert.Equal("20118", device.ServiceID);
                 Assert.Equal(new DateTime(2013, 2, 12), device.FwRevision);
                 Assert.Equal("/hp/device/WebServices/Index", device.ePrintOptInUrl);
+
+                FindPrinter();
+                Delegate[] handlers = ServicePointManager.ServerCertificateValidationCallback.GetInvocationList();
+                Assert.Equal(handlers.Length, handlers.Select(handler => handler.Method).Distinct().Count());
             }
         }
 

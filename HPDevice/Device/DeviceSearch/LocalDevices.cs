@@ -35,6 +35,7 @@ namespace Com.HP.App.Device.DeviceSearch
             m_registry = registry;
             m_deviceList = deviceList;
             m_numUpdTargets = 0;
+            ServicePointManager.ServerCertificateValidationCallback -= AcceptAllCertificatePolicy;
             ServicePointManager.ServerCertificateValidationCallback += AcceptAllCertificatePolicy;
         }
 
