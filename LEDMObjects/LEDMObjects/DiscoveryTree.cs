@@ -345,7 +345,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
                 SupportedIfc[] supIfcs = _discoveryTree.SupportedIfc;
                 foreach (SupportedIfc supIfc in supIfcs ?? new SupportedIfc[0])
                 {
-                    if (supIfc.ResourceType.Equals(uriPath))
+                    if (supIfc.ManifestURI.Equals(uriPath))
                     {
                         return supIfc.ResourceType;
                     }
