@@ -2,6 +2,7 @@ using System;
 using System.Security;
 using Com.HP.App.Device;
 using Com.HP.App.Device.DeviceSettings;
+using Com.HP.HPXML.DD.LEDMObjects;
 using StandInPrinter;
 using Xunit;
 using static EPrintSetup.Tests.TestEnvironment;
@@ -38,6 +39,11 @@ namespace EPrintSetup.Tests
                 Assert.Equal("127.0.0.1", device.Address);
                 Assert.True(device.IsNetworkConnected);
                 Assert.Equal("001B78AABBCC", device.MacAddress);
+                hpLedmDiscoveryTree discoveryTree = DiscoveryTree((HPLEDMDevice)device);
+                Assert.Equal("ledm:hpePrintManifest", discoveryTree.GetInterfaceName("/ePrint/ePrintManifest.xml"));
+                hpLedmIoConfigDyn change = new hpLedmIoConfigDyn(discoveryTree);
+                change.Ipv4WINSServer = "wins.vendor.example";
+                Assert.Equal("wins.vendor.example", change.Ipv4WINSServer);
             });
             WithPrinter("ledm-plain", null, device => Assert.Equal("001B78DDEEFF", device.MacAddress));
         }

@@ -851,9 +851,9 @@ namespace Com.HP.HPXML.DD.LEDMObjects {
 				}
 				return null;
 			} set {
-				WINSServerConfig winsConfig = GetSettableWINSServerConfig();
-				if (winsConfig != null) {
-					winsConfig.ConfigurationServer = value;
+				IPConfig1 ipv4Config = GetSettableIpv4IPConfig();
+				if (ipv4Config != null) {
+					ipv4Config.WINSServerName = value;
 				}
 			}
 		}
