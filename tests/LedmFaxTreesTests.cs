@@ -155,6 +155,10 @@ namespace EPrintSetup.Tests
                 Assert.True(list.RemoveBlockedFaxEntry(BlockedFaxMatch.exact, "555 0901"));
                 device.SetLedmTreeObject(list, HPLEDMDevice.SetType.Change);
                 Assert.Equal(new[] { 1, 4, 5 }, device.GetLedmTreeObject<hpLedmFaxBlockListDyn>().BlockedFaxNumbers.Select(b => b.IDNumber));
+
+                list.SetBlockedFaxEntry(1, BlockedFaxMatch.exact, "555 0199");
+                Assert.True(list.RemoveBlockedFaxEntry(BlockedFaxMatch.exact, "555 0199"));
+                Assert.Equal(new[] { 4, 5 }, list.BlockedFaxNumbers.Select(b => b.IDNumber));
             });
         }
 

@@ -61,6 +61,7 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
 						(_faxBlockListObj.BlockedFaxNumbers[i].BlockedFaxNumber.Equals(blockedFaxNumber)))
 					{
 						_faxBlockListObj.BlockedFaxNumbers[i] = null;
+						break;
 					}
 				}
 				MoveEmptyBlockFaxEntriesToEnd();
@@ -165,6 +166,7 @@ namespace Com.HP.HPXML.DD.DDFax.LEDMObjects.FaxBlockList
 					if (_faxBlockListObj.BlockedFaxNumbers[i].IDNumber == idNum)
 					{
 						_faxBlockListObj.BlockedFaxNumbers[i] = null;
+						break;
 					}
 				}
 				MoveEmptyBlockFaxEntriesToEnd();
