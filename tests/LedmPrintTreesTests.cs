@@ -121,6 +121,7 @@ namespace EPrintSetup.Tests
                 Assert.Equal(new[] { "stationery", "photographic" }, cap.DefaultMediaTypeSupport);
                 Assert.Equal(new[] { BasicPrintModeSetting.normal, BasicPrintModeSetting.heavy }, cap.BasicPrintModeSettings("stationery"));
                 Assert.Equal("/DevMgmt/MediaDyn/BasicPrintModeSettings", cap.ResetBasicPrintModeSettingsUrl);
+                Assert.Null(cap.ResetExtendedPrintModeSettingsUrl);
                 Assert.True(cap.ExtraDrumCleaningSupported);
                 Assert.False(cap.DrumBandingSupported);
 

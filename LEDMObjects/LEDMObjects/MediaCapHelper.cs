@@ -464,7 +464,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_mediaTreeObj.ExtendedPrintModeSettingsCap.ClearableUrl != null)
+                if (_mediaTreeObj.ExtendedPrintModeSettingsCap != null && _mediaTreeObj.ExtendedPrintModeSettingsCap.ClearableUrl != null)
                 {
                     return _mediaTreeObj.ExtendedPrintModeSettingsCap.ClearableUrl.Value;
                 }
@@ -560,7 +560,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_mediaTreeObj.ExtendedPrintModeSettingsCap.ExtendedPrintModePaperTypesSupport != null)
+                if (_mediaTreeObj.ExtendedPrintModeSettingsCap != null && _mediaTreeObj.ExtendedPrintModeSettingsCap.ExtendedPrintModePaperTypesSupport != null)
                 {
                     return _mediaTreeObj.ExtendedPrintModeSettingsCap.ExtendedPrintModePaperTypesSupport.MediaType;
                 }
@@ -573,7 +573,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_mediaTreeObj.ExtendedPrintModeSettingsCap.DuplexTransferPrintModeSettingsSupport != null)
+                if (_mediaTreeObj.ExtendedPrintModeSettingsCap != null && _mediaTreeObj.ExtendedPrintModeSettingsCap.DuplexTransferPrintModeSettingsSupport != null)
                 {
                     return _mediaTreeObj.ExtendedPrintModeSettingsCap.DuplexTransferPrintModeSettingsSupport.DuplexTransferPrintModeSetting;
                 }
@@ -587,7 +587,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_mediaTreeObj.ExtendedPrintModeSettingsCap.FusingPrintModeSettingsSupport != null)
+                if (_mediaTreeObj.ExtendedPrintModeSettingsCap != null && _mediaTreeObj.ExtendedPrintModeSettingsCap.FusingPrintModeSettingsSupport != null)
                 {
                     return _mediaTreeObj.ExtendedPrintModeSettingsCap.FusingPrintModeSettingsSupport.FusingPrintModeSetting;
                 }
@@ -600,7 +600,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_mediaTreeObj.ExtendedPrintModeSettingsCap.TonerPrintModeSettingsSupport != null)
+                if (_mediaTreeObj.ExtendedPrintModeSettingsCap != null && _mediaTreeObj.ExtendedPrintModeSettingsCap.TonerPrintModeSettingsSupport != null)
                 {
                     return _mediaTreeObj.ExtendedPrintModeSettingsCap.TonerPrintModeSettingsSupport.TonerPrintModeSetting;
                 }
@@ -613,7 +613,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_mediaTreeObj.ExtendedPrintModeSettingsCap.TransferPrintModeSettingsSupport != null)
+                if (_mediaTreeObj.ExtendedPrintModeSettingsCap != null && _mediaTreeObj.ExtendedPrintModeSettingsCap.TransferPrintModeSettingsSupport != null)
                 {
                     return _mediaTreeObj.ExtendedPrintModeSettingsCap.TransferPrintModeSettingsSupport.TransferPrintModeSetting;
                 }
