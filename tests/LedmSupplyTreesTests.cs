@@ -209,6 +209,7 @@ namespace EPrintSetup.Tests
                 Assert.Equal(string.Empty, dyn.StarterBlackCartridgeAvgYield);
 
                 hpLedmManufacturingConfigDyn change = new hpLedmManufacturingConfigDyn(discoveryTree);
+                Assert.Equal(string.Empty, change.NormalBlackCartridgeAvgYield);
                 change.SerialNumber = "CNB8K99999";
                 change.ControlPanelDisplayContrast = "high";
                 change.ColorImpressions = 400;

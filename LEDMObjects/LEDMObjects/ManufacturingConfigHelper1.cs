@@ -475,7 +475,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
                 {
                     return string.Empty;
                 }
@@ -496,7 +496,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
                 {
                     return string.Empty;
                 }
@@ -517,7 +517,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
                 {
                     return string.Empty;
                 }
@@ -538,7 +538,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Starter == null)
                 {
                     return string.Empty;
                 }
@@ -559,7 +559,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
                 {
                     return string.Empty;
                 }
@@ -580,7 +580,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
                 {
                     return string.Empty;
                 }
@@ -601,7 +601,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
                 {
                     return string.Empty;
                 }
@@ -622,7 +622,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Normal == null)
                 {
                     return string.Empty;
                 }
@@ -643,7 +643,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
                 {
                     return string.Empty;
                 }
@@ -664,7 +664,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
                 {
                     return string.Empty;
                 }
@@ -685,7 +685,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
                 {
                     return string.Empty;
                 }
@@ -706,7 +706,7 @@ namespace Com.HP.HPXML.DD.LEDMObjects
         {
             get
             {
-                if (_manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
+                if (_manufacturingConfigTreeObj.SuppliesMfg == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield == null || _manufacturingConfigTreeObj.SuppliesMfg.AvgPageYield.Other == null)
                 {
                     return string.Empty;
                 }
