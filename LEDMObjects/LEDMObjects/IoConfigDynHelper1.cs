@@ -1217,15 +1217,6 @@ namespace Com.HP.HPXML.DD.LEDMObjects {
 			return GetSettableIPConfig(IPVersionSupport.ipv4, false);
 		}
 	
-		private WINSServerConfig GetSettableWINSServerConfig() {
-			IPConfig1 ip = GetSettableIpv4IPConfig();
-			if (ip != null) {
-				ip.WINSServerConfig = new WINSServerConfig();
-				return ip.WINSServerConfig;
-			}
-			return null;
-		}
-	
 		//
 		/// Helper functions to set IO Configs.
 		/// If a corresponding object doesn't exist. 
